@@ -1,0 +1,327 @@
+using System;
+using System.Web.Services;
+using Sybase.PowerBuilder;
+using System.Xml.Serialization;
+using Sybase.PowerBuilder.Web.WebServices;
+
+namespace quanedex
+{
+	[WebService(Namespace="http://tempuri.org/",Name="n_webservice")]
+	public class PBWS__n_webservice : PBWebService
+	{
+		private c__n_webservice PB__NVO;
+
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public String turboiceinsertinvoice([XmlElement(IsNullable=true)]String d, 
+			[XmlElement(IsNullable=true)]String comp,
+			[XmlElement(IsNullable=true)]String u, 
+			[XmlElement(IsNullable=true)]String sono, 
+			[XmlElement(IsNullable=true)]String qty, 
+			[XmlElement(IsNullable=true)]String productcode)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbsono = new PBString();
+				PBString pbqty= new PBString();
+				PBString pbproductcode= new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbsono = sono;
+				pbqty = qty;
+				pbproductcode = productcode;
+				
+				base.Activate();
+				PBString pbReturnValue = PB__NVO.turboiceinsertinvoice(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+			
+				pbsono,pbqty,pbproductcode);
+				base.Deactivate();
+				PBString pbRetVal = pbReturnValue;
+				String __pbReturnValue = (String) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public Nullable<bool> turboicemarkstatus([XmlElement(IsNullable=true)]String d,
+		
+		[XmlElement(IsNullable=true)]String comp,
+		[XmlElement(IsNullable=true)]String u, 
+		[XmlElement(IsNullable=true)]String invno, 
+		[XmlElement(IsNullable=true)]String status, 
+		[XmlElement(IsNullable=true)]String productcode)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbinvno = new PBString();
+				PBString pbstatus= new PBString();
+				PBString pbproductcode= new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbinvno = invno;
+				pbstatus = status;
+				pbproductcode = productcode;
+				
+				base.Activate();
+				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatus(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+			
+				pbinvno,pbstatus,pbproductcode);
+				base.Deactivate();
+				PBBoolean pbRetVal = pbReturnValue;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+}
+	[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]String d,
+		
+		[XmlElement(IsNullable=true)]String comp,
+		[XmlElement(IsNullable=true)]String u, 
+		[XmlElement(IsNullable=true)]String invno, 
+		[XmlElement(IsNullable=true)]String status, 
+		[XmlElement(IsNullable=true)]String productcode)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbinvno = new PBString();
+				PBString pbstatus= new PBString();
+				PBString pbproductcode= new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbinvno = invno;
+				pbstatus = status;
+					pbproductcode = productcode;
+				base.Activate();
+				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatuscheque(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+			
+				pbinvno,pbstatus,pbproductcode);
+				base.Deactivate();
+				PBBoolean pbRetVal = pbReturnValue;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public Nullable<bool> turboicecheckmodifyversion([XmlElement(IsNullable=true)]String d, 
+		[XmlElement(IsNullable=true)]String comp,
+		[XmlElement(IsNullable=true)]String u, 
+		[XmlElement(IsNullable=true)]String sono,
+		[XmlElement(IsNullable=true)]String ver)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbsono = new PBString();
+				PBString pbver = new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbsono = sono;
+				pbver = ver;
+				
+				base.Activate();
+				PBBoolean pbReturnValue = PB__NVO.turboicecheckmodifyversion(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+			
+				pbsono,pbver);
+				base.Deactivate();
+				PBBoolean pbRetVal = pbReturnValue;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public String loadcallcardheader([XmlElement(IsNullable=true)]String d, 
+			[XmlElement(IsNullable=true)]String comp,
+			[XmlElement(IsNullable=true)]String u, 
+			[XmlElement(IsNullable=true)]String c, 
+			[XmlElement(IsNullable=true)]String search, 
+			[XmlElement(IsNullable=true)]String page, 
+			[XmlElement(IsNullable=true)]String pagesize)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbcodeuserlogin = new PBString();
+				PBString pbsearch = new PBString();
+				PBString pbpage = new PBString();
+				PBString pbpagesize= new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbcodeuserlogin = c;
+				pbsearch = search;
+				pbpage = page;
+				pbpagesize= pagesize;
+			
+				base.Activate();
+				PBString pbReturnValue = PB__NVO.loadcallcardheader(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+				pbcodeuserlogin,pbsearch,pbpage,pbpagesize);
+				base.Deactivate();
+				PBString pbRetVal = pbReturnValue;
+				String __pbReturnValue = (String) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public Nullable<bool> insertcallcard([XmlElement(IsNullable=true)]String d, 
+			[XmlElement(IsNullable=true)]String comp,
+			[XmlElement(IsNullable=true)]String u, 
+			[XmlElement(IsNullable=true)]String c,
+			[XmlElement(IsNullable=true)]String description,
+			[XmlElement(IsNullable=true)]String remark)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbcodeuserlogin = new PBString();
+				PBString pbdescription = new PBString();
+				PBString pbremark = new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbcodeuserlogin = c;
+				 pbdescription=description;
+		pbremark=remark;
+				base.Activate();
+				PBBoolean pbReturnValue = PB__NVO.insertcallcard(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+				pbcodeuserlogin,pbdescription,pbremark);
+				
+				base.Deactivate();
+				PBBoolean pbRetVal = pbReturnValue;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+		[WebMethod]
+		[return:XmlElement(IsNullable=true)]
+		public String selecttypeproductbypage([XmlElement(IsNullable=true)]String d, 
+			[XmlElement(IsNullable=true)]String comp,
+			[XmlElement(IsNullable=true)]String u, 
+			[XmlElement(IsNullable=true)]String cus, 
+			[XmlElement(IsNullable=true)]String pbrand, 
+			[XmlElement(IsNullable=true)]String type03, 
+			[XmlElement(IsNullable=true)]String type02, 
+			[XmlElement(IsNullable=true)]String page, 
+			[XmlElement(IsNullable=true)]String pagesize, 
+			[XmlElement(IsNullable=true)]String lang)
+		{
+			try
+			{
+				base.Initialize();
+				PBString pbdomainid = new PBString();
+				PBString pbcompany = new PBString();
+				PBString pbuserloginid = new PBString();
+				PBString pbcodeuserlogin = new PBString();
+				PBString pbproductbrand = new PBString();
+				PBString pbtype03 = new PBString();
+				PBString pbtype02 = new PBString();
+				PBString pbpage = new PBString();
+				PBString pbpagesize = new PBString();
+				PBString pblang = new PBString();
+				
+				pbdomainid = d;
+				pbcompany = comp;
+				pbuserloginid = u;
+				pbcodeuserlogin = cus;
+				pbproductbrand = pbrand;
+				pbtype03 = type03;
+				pbtype02 = type02;
+				pbpage = page;
+				pbpagesize = pagesize;
+				pblang = lang;
+				base.Activate();
+				PBString pbReturnValue = PB__NVO.selecttypeproductbypage(pbdomainid,
+				pbcompany,
+				pbuserloginid,
+				pbcodeuserlogin,pbproductbrand,pbtype03,pbtype02,pbpage,pbpagesize,pblang);
+				base.Deactivate();
+				PBString pbRetVal = pbReturnValue;
+				String __pbReturnValue = (String) pbRetVal;
+				return __pbReturnValue;
+			}
+			catch (Exception e)
+			{
+				HandleException(e);
+				throw null;
+			}
+		}
+	}
+}
