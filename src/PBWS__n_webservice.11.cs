@@ -3,8 +3,6 @@ namespace quanedex {
     using System.Web;
     using System.Web.Services;
     using System.Xml.Serialization;
-    using NONVISUALOBJECTS;
-    using NONVISUALOBJECTS.quanedex;
     using Sybase.PowerBuilder;
     using Sybase.PowerBuilder.Web.WebServices;
     

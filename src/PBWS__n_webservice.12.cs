@@ -6,10 +6,8 @@ using Sybase.PowerBuilder.Web.WebServices;
 
 namespace quanedex
 {
-	[WebService(Namespace="http://tempuri.org/",Name="n_webservice")]
-	public class PBWS__n_webservice : PBWebService
+	public partial class PBWS__n_webservice : PBWebService
 	{
-		private c__n_webservice PB__NVO;
 
 		[WebMethod]
 		[return:XmlElement(IsNullable=true)]

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Web;
 using Sybase.PowerBuilder.Web.WebServices;
-using PBSoap = Sybase.PowerBuilder.Soap;
 
 namespace quanedex
 {

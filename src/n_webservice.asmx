@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="quanedex.PBWS__n_webservice" %>
