@@ -8,3 +8,10 @@ CREATE TABLE customers (comp TEXT NOT NULL, cuscode TEXT NOT NULL, cusname TEXT,
 CREATE TABLE products (comp TEXT NOT NULL, pcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, type03 TEXT, type02 TEXT, brand TEXT, unit TEXT, price REAL, colorsize INTEGER NOT NULL DEFAULT 0, adddate TEXT, PRIMARY KEY (comp, pcode));
 CREATE TABLE orderhd (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, sales TEXT, orderdate TEXT, deliverydate TEXT, delivery TEXT, amount REAL, discount REAL, remark TEXT, cc TEXT, status TEXT NOT NULL DEFAULT 'PENDING', contact TEXT, mobile TEXT, buytype TEXT, imei TEXT, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
 CREATE TABLE orderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, color TEXT, size TEXT, PRIMARY KEY (comp, orderno, line));
+-- users
+CREATE TABLE departments (comp TEXT NOT NULL, dept TEXT NOT NULL, edesc TEXT, cdesc TEXT, PRIMARY KEY (comp, dept));
+CREATE TABLE employees (comp TEXT NOT NULL, empno TEXT NOT NULL, edesc TEXT, cdesc TEXT, dept TEXT, mobile TEXT, email TEXT, PRIMARY KEY (comp, empno));
+CREATE TABLE userdevices (comp TEXT NOT NULL, imei TEXT NOT NULL, userid TEXT NOT NULL, binddate TEXT, PRIMARY KEY (comp, imei));
+CREATE TABLE apphistory (comp TEXT NOT NULL, mac TEXT, version TEXT, link TEXT, mobile TEXT, remark TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE verifycodes (comp TEXT NOT NULL, blemac TEXT NOT NULL, email TEXT, vercode TEXT, token TEXT, createdate TEXT);
+CREATE TABLE linkagerequests (comp TEXT NOT NULL, firstname TEXT, lastname TEXT, mobile TEXT, othermobile TEXT, email TEXT, smscode TEXT, hvdbscreditcard TEXT, hvdbsbankacc TEXT, createdate TEXT);
