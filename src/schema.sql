@@ -8,3 +8,14 @@ CREATE TABLE customers (comp TEXT NOT NULL, cuscode TEXT NOT NULL, cusname TEXT,
 CREATE TABLE products (comp TEXT NOT NULL, pcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, type03 TEXT, type02 TEXT, brand TEXT, unit TEXT, price REAL, colorsize INTEGER NOT NULL DEFAULT 0, adddate TEXT, PRIMARY KEY (comp, pcode));
 CREATE TABLE orderhd (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, sales TEXT, orderdate TEXT, deliverydate TEXT, delivery TEXT, amount REAL, discount REAL, remark TEXT, cc TEXT, status TEXT NOT NULL DEFAULT 'PENDING', contact TEXT, mobile TEXT, buytype TEXT, imei TEXT, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
 CREATE TABLE orderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, color TEXT, size TEXT, PRIMARY KEY (comp, orderno, line));
+-- catalogue
+CREATE TABLE type03 (comp TEXT NOT NULL, type03 TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, type03));
+CREATE TABLE type02 (comp TEXT NOT NULL, type03 TEXT NOT NULL, type02 TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, type03, type02));
+CREATE TABLE colors (comp TEXT NOT NULL, pcode TEXT NOT NULL, color TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, pcode, color));
+CREATE TABLE sizes (comp TEXT NOT NULL, pcode TEXT NOT NULL, color TEXT NOT NULL, size TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, pcode, color, size));
+CREATE TABLE units (comp TEXT NOT NULL, unit TEXT NOT NULL, edesc TEXT, cdesc TEXT, PRIMARY KEY (comp, unit));
+CREATE TABLE whatsnew (comp TEXT NOT NULL, newsid INTEGER NOT NULL, newsdate TEXT, title TEXT, content TEXT, PRIMARY KEY (comp, newsid));
+CREATE TABLE cusprice (comp TEXT NOT NULL, cuscode TEXT NOT NULL, pcode TEXT NOT NULL, datefrom TEXT NOT NULL, dateto TEXT NOT NULL DEFAULT '9999-12-31', price REAL, udf1 TEXT, udf2 TEXT, udf3 TEXT, udf4 TEXT, udf5 TEXT, PRIMARY KEY (comp, cuscode, pcode, datefrom));
+-- customers
+CREATE TABLE deliveryaddress (comp TEXT NOT NULL, cuscode TEXT NOT NULL, addrcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, cuscode, addrcode));
+CREATE TABLE addressbook (comp TEXT NOT NULL, bookid INTEGER NOT NULL, cuscode TEXT, edesc TEXT, cdesc TEXT, address TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, bookid));
