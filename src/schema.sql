@@ -15,3 +15,14 @@ CREATE TABLE userdevices (comp TEXT NOT NULL, imei TEXT NOT NULL, userid TEXT NO
 CREATE TABLE apphistory (comp TEXT NOT NULL, mac TEXT, version TEXT, link TEXT, mobile TEXT, remark TEXT, createby TEXT, createdate TEXT);
 CREATE TABLE verifycodes (comp TEXT NOT NULL, blemac TEXT NOT NULL, email TEXT, vercode TEXT, token TEXT, createdate TEXT);
 CREATE TABLE linkagerequests (comp TEXT NOT NULL, firstname TEXT, lastname TEXT, mobile TEXT, othermobile TEXT, email TEXT, smscode TEXT, hvdbscreditcard TEXT, hvdbsbankacc TEXT, createdate TEXT);
+-- catalogue
+CREATE TABLE type03 (comp TEXT NOT NULL, type03 TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, type03));
+CREATE TABLE type02 (comp TEXT NOT NULL, type03 TEXT NOT NULL, type02 TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, type03, type02));
+CREATE TABLE colors (comp TEXT NOT NULL, pcode TEXT NOT NULL, color TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, pcode, color));
+CREATE TABLE sizes (comp TEXT NOT NULL, pcode TEXT NOT NULL, color TEXT NOT NULL, size TEXT NOT NULL, edesc TEXT, cdesc TEXT, seq INTEGER, PRIMARY KEY (comp, pcode, color, size));
+CREATE TABLE units (comp TEXT NOT NULL, unit TEXT NOT NULL, edesc TEXT, cdesc TEXT, PRIMARY KEY (comp, unit));
+CREATE TABLE whatsnew (comp TEXT NOT NULL, newsid INTEGER NOT NULL, newsdate TEXT, title TEXT, content TEXT, PRIMARY KEY (comp, newsid));
+CREATE TABLE cusprice (comp TEXT NOT NULL, cuscode TEXT NOT NULL, pcode TEXT NOT NULL, datefrom TEXT NOT NULL, dateto TEXT NOT NULL DEFAULT '9999-12-31', price REAL, udf1 TEXT, udf2 TEXT, udf3 TEXT, udf4 TEXT, udf5 TEXT, PRIMARY KEY (comp, cuscode, pcode, datefrom));
+-- customers
+CREATE TABLE deliveryaddress (comp TEXT NOT NULL, cuscode TEXT NOT NULL, addrcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, cuscode, addrcode));
+CREATE TABLE addressbook (comp TEXT NOT NULL, bookid INTEGER NOT NULL, cuscode TEXT, edesc TEXT, cdesc TEXT, address TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, bookid));
