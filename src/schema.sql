@@ -8,3 +8,18 @@ CREATE TABLE customers (comp TEXT NOT NULL, cuscode TEXT NOT NULL, cusname TEXT,
 CREATE TABLE products (comp TEXT NOT NULL, pcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, type03 TEXT, type02 TEXT, brand TEXT, unit TEXT, price REAL, colorsize INTEGER NOT NULL DEFAULT 0, adddate TEXT, PRIMARY KEY (comp, pcode));
 CREATE TABLE orderhd (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, sales TEXT, orderdate TEXT, deliverydate TEXT, delivery TEXT, amount REAL, discount REAL, remark TEXT, cc TEXT, status TEXT NOT NULL DEFAULT 'PENDING', contact TEXT, mobile TEXT, buytype TEXT, imei TEXT, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
 CREATE TABLE orderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, color TEXT, size TEXT, PRIMARY KEY (comp, orderno, line));
+-- express
+CREATE TABLE emsscan (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, barcode TEXT NOT NULL, event TEXT NOT NULL, bag TEXT, location TEXT, errorcode TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE emserrorcode (comp TEXT NOT NULL, errorcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, PRIMARY KEY (comp, errorcode));
+CREATE TABLE dalrivel (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, dnno TEXT NOT NULL, kind TEXT NOT NULL, timeperiod TEXT, ddate TEXT, dstatus TEXT, createby TEXT, createdate TEXT);
+-- warehouse
+CREATE TABLE grnline (comp TEXT NOT NULL, grnid TEXT NOT NULL, barcode TEXT NOT NULL, qty INTEGER NOT NULL DEFAULT 0, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, grnid, barcode));
+CREATE TABLE grnlock (comp TEXT NOT NULL, grnid TEXT NOT NULL, lockdate TEXT, PRIMARY KEY (comp, grnid));
+CREATE TABLE stockbinledger (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, bin TEXT NOT NULL, barcode TEXT NOT NULL, grnid TEXT, qty INTEGER NOT NULL, createby TEXT, createdate TEXT);
+-- production
+CREATE TABLE garmentevent (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, style TEXT, orderno TEXT, event TEXT, eventdate TEXT, remark TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE sampleorder (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, style TEXT, qty REAL, status TEXT, orderdate TEXT, deliverydate TEXT, remark TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, orderno));
+CREATE TABLE txjobworkstep (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, style TEXT, orderno TEXT, stepid TEXT, workerid TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE mpohd (comp TEXT NOT NULL, mpono TEXT NOT NULL, supplier TEXT, mpodate TEXT, deliverydate TEXT, currency TEXT, amount REAL, status TEXT, remark TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, mpono));
+CREATE TABLE mpodt (comp TEXT NOT NULL, mpono TEXT NOT NULL, line INTEGER NOT NULL, material TEXT, description TEXT, qty REAL, unit TEXT, price REAL, PRIMARY KEY (comp, mpono, line));
+CREATE TABLE ordercost (comp TEXT NOT NULL, orderno TEXT NOT NULL, costitem TEXT NOT NULL, style TEXT, amount REAL, currency TEXT, PRIMARY KEY (comp, orderno, costitem));
