@@ -26,3 +26,18 @@ CREATE TABLE cusprice (comp TEXT NOT NULL, cuscode TEXT NOT NULL, pcode TEXT NOT
 -- customers
 CREATE TABLE deliveryaddress (comp TEXT NOT NULL, cuscode TEXT NOT NULL, addrcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, cuscode, addrcode));
 CREATE TABLE addressbook (comp TEXT NOT NULL, bookid INTEGER NOT NULL, cuscode TEXT, edesc TEXT, cdesc TEXT, address TEXT, contact TEXT, tel TEXT, PRIMARY KEY (comp, bookid));
+-- express
+CREATE TABLE emsscan (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, barcode TEXT NOT NULL, event TEXT NOT NULL, bag TEXT, location TEXT, errorcode TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE emserrorcode (comp TEXT NOT NULL, errorcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, PRIMARY KEY (comp, errorcode));
+CREATE TABLE dalrivel (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, dnno TEXT NOT NULL, kind TEXT NOT NULL, timeperiod TEXT, ddate TEXT, dstatus TEXT, createby TEXT, createdate TEXT);
+-- warehouse
+CREATE TABLE grnline (comp TEXT NOT NULL, grnid TEXT NOT NULL, barcode TEXT NOT NULL, qty INTEGER NOT NULL DEFAULT 0, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, grnid, barcode));
+CREATE TABLE grnlock (comp TEXT NOT NULL, grnid TEXT NOT NULL, lockdate TEXT, PRIMARY KEY (comp, grnid));
+CREATE TABLE stockbinledger (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, bin TEXT NOT NULL, barcode TEXT NOT NULL, grnid TEXT, qty INTEGER NOT NULL, createby TEXT, createdate TEXT);
+-- production
+CREATE TABLE garmentevent (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, style TEXT, orderno TEXT, event TEXT, eventdate TEXT, remark TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE sampleorder (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, style TEXT, qty REAL, status TEXT, orderdate TEXT, deliverydate TEXT, remark TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, orderno));
+CREATE TABLE txjobworkstep (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, style TEXT, orderno TEXT, stepid TEXT, workerid TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE mpohd (comp TEXT NOT NULL, mpono TEXT NOT NULL, supplier TEXT, mpodate TEXT, deliverydate TEXT, currency TEXT, amount REAL, status TEXT, remark TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, mpono));
+CREATE TABLE mpodt (comp TEXT NOT NULL, mpono TEXT NOT NULL, line INTEGER NOT NULL, material TEXT, description TEXT, qty REAL, unit TEXT, price REAL, PRIMARY KEY (comp, mpono, line));
+CREATE TABLE ordercost (comp TEXT NOT NULL, orderno TEXT NOT NULL, costitem TEXT NOT NULL, style TEXT, amount REAL, currency TEXT, PRIMARY KEY (comp, orderno, costitem));
