@@ -41,3 +41,5 @@ CREATE TABLE txjobworkstep (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, style TE
 CREATE TABLE mpohd (comp TEXT NOT NULL, mpono TEXT NOT NULL, supplier TEXT, mpodate TEXT, deliverydate TEXT, currency TEXT, amount REAL, status TEXT, remark TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, mpono));
 CREATE TABLE mpodt (comp TEXT NOT NULL, mpono TEXT NOT NULL, line INTEGER NOT NULL, material TEXT, description TEXT, qty REAL, unit TEXT, price REAL, PRIMARY KEY (comp, mpono, line));
 CREATE TABLE ordercost (comp TEXT NOT NULL, orderno TEXT NOT NULL, costitem TEXT NOT NULL, style TEXT, amount REAL, currency TEXT, PRIMARY KEY (comp, orderno, costitem));
+-- files
+CREATE TABLE emppicture (comp TEXT NOT NULL, emp TEXT NOT NULL, filename TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, emp));
