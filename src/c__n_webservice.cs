@@ -88,7 +88,7 @@ namespace quanedex
 		{
 			Dictionary<string, object> lds_result = new Dictionary<string, object> { ["result"] = "OK" };
 			for (int ll_i = 0; ll_i + 1 < aa_pairs.Length; ll_i += 2)
-				lds_result[(string)aa_pairs[ll_i]] = aa_pairs[ll_i + 1];
+				lds_result[(string)aa_pairs[ll_i]] = aa_pairs[ll_i + 1] is PBString ls_value ? ls_value.Value : aa_pairs[ll_i + 1];
 			return of_json(lds_result);
 		}
 
