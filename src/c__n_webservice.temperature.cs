@@ -7,12 +7,12 @@ namespace quanedex
 	{
 		public void wf_insert_temperature_history(PBString db, PBString comp, PBString apilink, PBString apilogin, PBString verifycode, PBString apikey, PBString msg)
 		{
-			throw new NotImplementedException("wf_insert_temperature_history");
+			of_execute(db, "INSERT INTO temperature (comp, readtime, apilink, apilogin, msg) VALUES (?, ?, ?, ?, ?)", comp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), apilink, apilogin, msg);
 		}
 
 		public PBString json_gettemperature(PBString d, PBString comp, PBString u, PBString df, PBString dt, PBString t, PBString statef, PBString statet, PBString dtype, PBString ampm)
 		{
-			throw new NotImplementedException("json_gettemperature");
+			return of_select(d, "SELECT genid, readtime, apilink, apilogin, msg FROM temperature WHERE comp = ? AND date(readtime) BETWEEN date(?) AND date(?) ORDER BY readtime, genid", comp, df, dt);
 		}
 	}
 }
