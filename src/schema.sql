@@ -43,3 +43,10 @@ CREATE TABLE mpodt (comp TEXT NOT NULL, mpono TEXT NOT NULL, line INTEGER NOT NU
 CREATE TABLE ordercost (comp TEXT NOT NULL, orderno TEXT NOT NULL, costitem TEXT NOT NULL, style TEXT, amount REAL, currency TEXT, PRIMARY KEY (comp, orderno, costitem));
 -- files
 CREATE TABLE emppicture (comp TEXT NOT NULL, emp TEXT NOT NULL, filename TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, emp));
+-- weborders, packing, temperature
+CREATE TABLE weborder (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, orderdate TEXT, deliverydate TEXT, packingdate TEXT, type TEXT, ampm TEXT, status INTEGER NOT NULL DEFAULT 0, reason TEXT, version INTEGER NOT NULL DEFAULT 1, donedate TEXT, remark TEXT, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
+CREATE TABLE weborderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, PRIMARY KEY (comp, orderno, line));
+CREATE TABLE dn (comp TEXT NOT NULL, dnno TEXT NOT NULL, cuscode TEXT, dndate TEXT, capturedby TEXT, captureddate TEXT, PRIMARY KEY (comp, dnno));
+CREATE TABLE dnbarcode (comp TEXT NOT NULL, dnno TEXT NOT NULL, barcode TEXT NOT NULL, qty INTEGER NOT NULL DEFAULT 0, scanqty INTEGER NOT NULL DEFAULT 0, scanby TEXT, scandate TEXT, PRIMARY KEY (comp, dnno, barcode));
+CREATE TABLE packinglist (genid INTEGER PRIMARY KEY AUTOINCREMENT, comp TEXT NOT NULL, orderdate TEXT, deliverydate TEXT, packingdate TEXT, cuscode TEXT, dept TEXT, ptype TEXT, pcode TEXT, qty REAL, unit TEXT, totalpcs INTEGER, released INTEGER NOT NULL DEFAULT 0, remark TEXT, updateby TEXT, updatedate TEXT);
+CREATE TABLE temperature (genid INTEGER PRIMARY KEY AUTOINCREMENT, comp TEXT NOT NULL, readtime TEXT NOT NULL, apilink TEXT, apilogin TEXT, msg TEXT);
