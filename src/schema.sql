@@ -62,3 +62,8 @@ CREATE TABLE vanemppic (comp TEXT NOT NULL, emp TEXT NOT NULL, picfile TEXT, cre
 -- turboice
 CREATE TABLE iceorder (comp TEXT NOT NULL, sono TEXT NOT NULL, cuscode TEXT, car TEXT, dept TEXT, deliverydate TEXT, version INTEGER NOT NULL DEFAULT 1, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, sono));
 CREATE TABLE iceorderdt (comp TEXT NOT NULL, sono TEXT NOT NULL, pcode TEXT NOT NULL, qty REAL, price REAL, PRIMARY KEY (comp, sono, pcode));
+-- logistics
+CREATE TABLE logisticorder (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, sales TEXT, cuscontact TEXT, custel TEXT, cuscountry TEXT, cusdistrict TEXT, cuslocation TEXT, cusaddr1 TEXT, cusdelcontact TEXT, cusdeltel TEXT, cusdelcountry TEXT, cusdeldistrict TEXT, cusdellocation TEXT, cusdeladdr1 TEXT, deliverydate TEXT, deliverytimeperiod TEXT, paymentmethod TEXT, collectmethod TEXT, refno TEXT, pickstockmethod TEXT, deliveryagency TEXT, deliveryno TEXT, remark TEXT, cc TEXT, mode TEXT, genid TEXT, vendor TEXT, car TEXT, driver TEXT, status TEXT, parking REAL, tunnel REAL, other REAL, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
+CREATE TABLE logisticorderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, PRIMARY KEY (comp, orderno, line));
+CREATE TABLE logisticstatus (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, orderno TEXT NOT NULL, status TEXT, remark TEXT, action TEXT, qty1 REAL, qty2 REAL, currentqty1 REAL, currentqty2 REAL, lat REAL, lng REAL, addrname TEXT, imei TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE logisticphoto (comp TEXT NOT NULL, orderno TEXT NOT NULL, filename TEXT NOT NULL, emp TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, filename));
