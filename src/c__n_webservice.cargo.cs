@@ -1,4 +1,3 @@
-using System;
 using Sybase.PowerBuilder;
 
 namespace quanedex
@@ -7,17 +6,17 @@ namespace quanedex
 	{
 		public PBBoolean insertcargoinfo(PBString cname, PBString cnum)
 		{
-			throw new NotImplementedException("insertcargoinfo");
+			return of_execute(c__webservice.is_defaultdb, "INSERT OR IGNORE INTO cargoinfo (cnum, cname) VALUES (?, ?)", cnum, cname) > 0;
 		}
 
 		public PBBoolean deletecargoinfo(PBString cno)
 		{
-			throw new NotImplementedException("deletecargoinfo");
+			return of_execute(c__webservice.is_defaultdb, "DELETE FROM cargoinfo WHERE cnum = ?", cno) > 0;
 		}
 
 		public PBString selectallcargoinfor()
 		{
-			throw new NotImplementedException("selectallcargoinfor");
+			return of_select(c__webservice.is_defaultdb, "SELECT cnum, cname FROM cargoinfo ORDER BY cnum");
 		}
 	}
 }

@@ -8,3 +8,7 @@ CREATE TABLE customers (comp TEXT NOT NULL, cuscode TEXT NOT NULL, cusname TEXT,
 CREATE TABLE products (comp TEXT NOT NULL, pcode TEXT NOT NULL, edesc TEXT, cdesc TEXT, type03 TEXT, type02 TEXT, brand TEXT, unit TEXT, price REAL, colorsize INTEGER NOT NULL DEFAULT 0, adddate TEXT, PRIMARY KEY (comp, pcode));
 CREATE TABLE orderhd (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode TEXT, sales TEXT, orderdate TEXT, deliverydate TEXT, delivery TEXT, amount REAL, discount REAL, remark TEXT, cc TEXT, status TEXT NOT NULL DEFAULT 'PENDING', contact TEXT, mobile TEXT, buytype TEXT, imei TEXT, createby TEXT, createdate TEXT, updateby TEXT, updatedate TEXT, PRIMARY KEY (comp, orderno));
 CREATE TABLE orderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, color TEXT, size TEXT, PRIMARY KEY (comp, orderno, line));
+-- orders, contact, cargo
+CREATE TABLE callcard (cardno INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, description TEXT, remark TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE comments (gid INTEGER PRIMARY KEY, comp TEXT NOT NULL, comments TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE cargoinfo (cnum TEXT PRIMARY KEY, cname TEXT);
