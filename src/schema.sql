@@ -67,3 +67,7 @@ CREATE TABLE logisticorder (comp TEXT NOT NULL, orderno TEXT NOT NULL, cuscode T
 CREATE TABLE logisticorderdt (comp TEXT NOT NULL, orderno TEXT NOT NULL, line INTEGER NOT NULL, pcode TEXT, qty REAL, price REAL, PRIMARY KEY (comp, orderno, line));
 CREATE TABLE logisticstatus (id INTEGER PRIMARY KEY, comp TEXT NOT NULL, orderno TEXT NOT NULL, status TEXT, remark TEXT, action TEXT, qty1 REAL, qty2 REAL, currentqty1 REAL, currentqty2 REAL, lat REAL, lng REAL, addrname TEXT, imei TEXT, createby TEXT, createdate TEXT);
 CREATE TABLE logisticphoto (comp TEXT NOT NULL, orderno TEXT NOT NULL, filename TEXT NOT NULL, emp TEXT, createby TEXT, createdate TEXT, PRIMARY KEY (comp, filename));
+-- orders, contact, cargo
+CREATE TABLE callcard (cardno INTEGER PRIMARY KEY, comp TEXT NOT NULL, cuscode TEXT, description TEXT, remark TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE comments (gid INTEGER PRIMARY KEY, comp TEXT NOT NULL, comments TEXT, createby TEXT, createdate TEXT);
+CREATE TABLE cargoinfo (cnum TEXT PRIMARY KEY, cname TEXT);
