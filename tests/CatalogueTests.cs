@@ -1,13 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using quanedex;
 using Xunit;
 
 namespace tests
 {
-	// wf_get_udf reads the default database: classes that make that file share this collection.
 	[Collection("default database")]
 	public class CatalogueTests : ServiceTest
 	{
@@ -76,18 +73,10 @@ namespace tests
 		public void UdfComesFromThePriceRowValidOnTheDate()
 		{
 			Exec("INSERT INTO cusprice (comp, cuscode, pcode, datefrom, dateto, udf1) VALUES ('C1', 'CUS1', 'P1', '2026-01-01', '2026-06-30', 'A'), ('C1', 'CUS1', 'P1', '2026-07-01', '9999-12-31', 'B')");
-			string file = Path.Combine(c__webservice.is_datapath, c__webservice.is_defaultdb + ".db");
-			File.Copy(Path.Combine(c__webservice.is_datapath, d + ".db"), file, true);
-			try
-			{
-				Assert.Equal("A", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2026, 3, 1), "udf1"));
-				Assert.Equal("B", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2026, 8, 1), "udf1"));
-				Assert.Equal("", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2025, 8, 1), "udf1"));
-			}
-			finally
-			{
-				File.Delete(file);
-			}
+			UseAsDefaultDb();
+			Assert.Equal("A", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2026, 3, 1), "udf1"));
+			Assert.Equal("B", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2026, 8, 1), "udf1"));
+			Assert.Equal("", ws.wf_get_udf("C1", "CUS1", "P1", new DateTime(2025, 8, 1), "udf1"));
 		}
 	}
 }
