@@ -10,11 +10,6 @@ namespace quanedex
 		private const string is_lastprice = "(SELECT t.price FROM orderdt t JOIN orderhd h ON h.comp = t.comp AND h.orderno = t.orderno WHERE t.comp = p.comp AND t.pcode = p.pcode AND h.cuscode = ? ORDER BY h.orderdate DESC, h.orderno DESC, t.line DESC LIMIT 1) AS price";
 		private static readonly string[] is_udfcols = { "price", "udf1", "udf2", "udf3", "udf4", "udf5" };
 
-		private static string of_desc(string as_lang)
-		{
-			return as_lang == "en" ? "edesc" : "cdesc";
-		}
-
 		private string of_productpage(string as_d, string as_cols, string as_where, string as_page, string as_pagesize, params object[] aa_args)
 		{
 			return of_selectpage(as_d, "SELECT p.pcode, " + as_cols + ", p.type03, p.type02, p.brand, p.unit, p.colorsize, p.adddate FROM products p WHERE p.comp = ? AND " + as_where + " ORDER BY p.pcode", as_page, as_pagesize, aa_args);

@@ -12,12 +12,12 @@ namespace quanedex
 
 		public PBBoolean insertcallcard(PBString d, PBString comp, PBString u, PBString c, PBString description, PBString remark)
 		{
-			return of_execute(d, "INSERT INTO callcard (comp, cuscode, description, remark, createby, createdate) VALUES (?, ?, ?, ?, ?, ?)", comp, c, description, remark, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) > 0;
+			return of_execute(d, "INSERT INTO callcard (comp, cuscode, description, remark, createby, createdate) VALUES (?, ?, ?, ?, ?, ?)", comp, c, description, remark, u, of_now()) > 0;
 		}
 
 		public PBBoolean sendcomments(PBString d, PBString comp, PBString u, PBString comments)
 		{
-			return of_execute(d, "INSERT INTO comments (comp, comments, createby, createdate) VALUES (?, ?, ?, ?)", comp, comments, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) > 0;
+			return of_execute(d, "INSERT INTO comments (comp, comments, createby, createdate) VALUES (?, ?, ?, ?)", comp, comments, u, of_now()) > 0;
 		}
 
 		public PBString loadcommentsdetail(PBString d, PBString comp, PBString gid)

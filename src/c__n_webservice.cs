@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Web.Script.Serialization;
 using Mono.Data.Sqlite;
@@ -77,6 +78,21 @@ namespace quanedex
 		protected static long of_long(string as_value)
 		{
 			return long.TryParse((as_value ?? "").Trim(), out long ll_value) ? ll_value : 0;
+		}
+
+		protected static double of_dec(object aa_value)
+		{
+			return double.TryParse(Convert.ToString(aa_value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out double ldc_value) ? ldc_value : 0;
+		}
+
+		protected static string of_desc(string as_lang)
+		{
+			return as_lang == "en" ? "edesc" : "cdesc";
+		}
+
+		protected static string of_now()
+		{
+			return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 		}
 
 		protected static string of_json(object aa_value)

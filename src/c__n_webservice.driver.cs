@@ -45,7 +45,7 @@ namespace quanedex
 		{
 			byte[] lblb_pic = Convert.FromBase64String(picstr);
 			string ls_file = Guid.NewGuid().ToString("N") + ".jpg";
-			if (of_execute(d, "INSERT INTO logisticphoto (comp, orderno, filename, emp, createby, createdate) SELECT comp, orderno, ?, ?, ?, ? FROM logisticorder WHERE comp = ? AND orderno = ?", ls_file, emp, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), comp, orderno) == 0) return false;
+			if (of_execute(d, "INSERT INTO logisticphoto (comp, orderno, filename, emp, createby, createdate) SELECT comp, orderno, ?, ?, ?, ? FROM logisticorder WHERE comp = ? AND orderno = ?", ls_file, emp, u, of_now(), comp, orderno) == 0) return false;
 			Directory.CreateDirectory(c__webservice.is_uploadpath);
 			File.WriteAllBytes(Path.Combine(c__webservice.is_uploadpath, ls_file), lblb_pic);
 			return true;
@@ -89,7 +89,7 @@ namespace quanedex
 
 		private bool of_logisticstatus(string as_d, string as_comp, string as_u, string as_sono, string as_s, string as_remark, string as_action, string as_qty1, string as_qty2, string as_currentqty1, string as_currentqty2, string as_lat, string as_lng, string as_addrname, string as_imei)
 		{
-			string ls_now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+			string ls_now = of_now();
 			if (of_execute(as_d, "UPDATE logisticorder SET status = COALESCE(NULLIF(?, ''), status), updateby = ?, updatedate = ? WHERE comp = ? AND orderno = ?", as_s, as_u, ls_now, as_comp, as_sono) == 0) return false;
 			of_execute(as_d, "INSERT INTO logisticstatus (comp, orderno, status, remark, action, qty1, qty2, currentqty1, currentqty2, lat, lng, addrname, imei, createby, createdate) SELECT comp, orderno, status, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? FROM logisticorder WHERE comp = ? AND orderno = ?",
 				as_remark, as_action, as_qty1, as_qty2, as_currentqty1, as_currentqty2, as_lat, as_lng, as_addrname, as_imei, as_u, ls_now, as_comp, as_sono);

@@ -39,7 +39,7 @@ namespace quanedex
 		{
 			string ls_file = of_writefile(Path.Combine(c__webservice.is_uploadpath, of_filename(comp)), emp + ".jpg", Convert.FromBase64String(picstr));
 			return of_execute(d, "INSERT OR REPLACE INTO emppicture (comp, emp, filename, createby, createdate) VALUES (?, ?, ?, ?, ?)",
-				comp, emp, comp + "/" + ls_file, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) > 0;
+				comp, emp, comp + "/" + ls_file, u, of_now()) > 0;
 		}
 
 		public PBString wf_blob2string(PBBlob emp_id_pic, PBString emp)

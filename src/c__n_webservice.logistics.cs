@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Web.Script.Serialization;
 using Mono.Data.Sqlite;
 using Sybase.PowerBuilder;
@@ -27,11 +26,11 @@ namespace quanedex
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
 			{
 				of_command(lconn_db, "INSERT INTO logisticorder (comp, orderno, cuscode, sales, cuscontact, custel, cuscountry, cusdistrict, cuslocation, cusaddr1, cusdelcontact, cusdeltel, cusdelcountry, cusdeldistrict, cusdellocation, cusdeladdr1, deliverydate, deliverytimeperiod, paymentmethod, collectmethod, refno, pickstockmethod, deliveryagency, deliveryno, remark, cc, mode, status, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 'CREATED', ?, ?)",
-					new object[] { comp, ls_orderno, code, createby, cuscontact, custel, cuscountry, cusdistrict, cuslocation, cusaddr1, cusdelcontact, cusdeltel, cusdelcountry, cusdeldistrict, cusdellocation, cusdeladdr1, deliverydate, deliverytimeperiod, paymentmethod, collectmethod, refno, pickstockmethod, deliveryagency, deliveryno, remark, cc, mode, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }).ExecuteNonQuery();
+					new object[] { comp, ls_orderno, code, createby, cuscontact, custel, cuscountry, cusdistrict, cuslocation, cusaddr1, cusdelcontact, cusdeltel, cusdelcountry, cusdeldistrict, cusdellocation, cusdeladdr1, deliverydate, deliverytimeperiod, paymentmethod, collectmethod, refno, pickstockmethod, deliveryagency, deliveryno, remark, cc, mode, u, of_now() }).ExecuteNonQuery();
 				long ll_line = 0;
 				foreach (Dictionary<string, object> lds_line in lds_lines)
 					of_command(lconn_db, "INSERT INTO logisticorderdt (comp, orderno, line, pcode, qty, price) VALUES (?, ?, ?, ?, ?, ?)",
-						new object[] { comp, ls_orderno, ++ll_line, of_field(lds_line, "pcode"), Convert.ToDouble(of_field(lds_line, "qty"), CultureInfo.InvariantCulture), Convert.ToDouble(of_field(lds_line, "price"), CultureInfo.InvariantCulture) }).ExecuteNonQuery();
+						new object[] { comp, ls_orderno, ++ll_line, of_field(lds_line, "pcode"), of_dec(of_field(lds_line, "qty")), of_dec(of_field(lds_line, "price")) }).ExecuteNonQuery();
 				ltr.Commit();
 			}
 			return of_logisticstatus(d, comp, u, ls_orderno, "CREATED", remark, "insertlogisticorder", null, null, null, null, null, null, null, null);
@@ -61,7 +60,7 @@ namespace quanedex
 
 		public PBBoolean logistictransfer(PBString d, PBString comp, PBString u, PBString orderno, PBString transferto)
 		{
-			return of_execute(d, "UPDATE logisticorder SET driver = ?, updateby = ?, updatedate = ? WHERE comp = ? AND orderno = ?", transferto, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), comp, orderno) > 0;
+			return of_execute(d, "UPDATE logisticorder SET driver = ?, updateby = ?, updatedate = ? WHERE comp = ? AND orderno = ?", transferto, u, of_now(), comp, orderno) > 0;
 		}
 
 		public PBString logisticagentchartnooforders(PBString d, PBString comp, PBString u, PBString datefrom, PBString dateto)

@@ -23,7 +23,7 @@ namespace quanedex
 
 		public PBString uploaddraftorder(PBString d, PBString c, PBString u, PBString imei, PBString contact, PBString mobile, PBString orderno, PBString buytype)
 		{
-			if (of_execute(d, "UPDATE orderhd SET contact = ?, mobile = ?, buytype = ?, imei = ?, updateby = ?, updatedate = ? WHERE comp = ? AND orderno = ? AND status = 'PENDING'", contact, mobile, buytype, imei, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), c, orderno) == 0)
+			if (of_execute(d, "UPDATE orderhd SET contact = ?, mobile = ?, buytype = ?, imei = ?, updateby = ?, updatedate = ? WHERE comp = ? AND orderno = ? AND status = 'PENDING'", contact, mobile, buytype, imei, u, of_now(), c, orderno) == 0)
 				return of_error("Unknown pending order: " + orderno);
 			return of_result("orderno", (string)orderno);
 		}
@@ -70,7 +70,7 @@ namespace quanedex
 
 		public PBBoolean updateapproval(PBString d, PBString comp, PBString sales, PBString orderno)
 		{
-			return of_execute(d, "UPDATE orderhd SET status = 'APPROVED', updateby = ?, updatedate = ? WHERE comp = ? AND sales = ? AND orderno = ? AND status = 'PENDING'", sales, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), comp, sales, orderno) > 0;
+			return of_execute(d, "UPDATE orderhd SET status = 'APPROVED', updateby = ?, updatedate = ? WHERE comp = ? AND sales = ? AND orderno = ? AND status = 'PENDING'", sales, of_now(), comp, sales, orderno) > 0;
 		}
 
 		public PBString selectshopping(PBString d, PBString comp, PBString u)
@@ -100,14 +100,14 @@ namespace quanedex
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
 			{
 				of_command(lconn_db, "INSERT INTO orderhd (comp, orderno, cuscode, sales, orderdate, deliverydate, delivery, amount, discount, remark, cc, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-					new object[] { as_comp, ls_orderno, as_code, as_u, ldt_now.ToString("yyyy-MM-dd"), ls_delivery, as_delivery, of_orderdec(as_amount), of_orderdec(as_discount), as_remark, as_cc, as_createby, ldt_now.ToString("yyyy-MM-dd HH:mm:ss") }).ExecuteNonQuery();
+					new object[] { as_comp, ls_orderno, as_code, as_u, ldt_now.ToString("yyyy-MM-dd"), ls_delivery, as_delivery, of_dec(as_amount), of_dec(as_discount), as_remark, as_cc, as_createby, ldt_now.ToString("yyyy-MM-dd HH:mm:ss") }).ExecuteNonQuery();
 				for (int ll_line = 0; ll_line < lds_lines.Count; ll_line++)
 				{
 					Dictionary<string, object> lds_line = lds_lines[ll_line];
 					lds_line.TryGetValue("color", out object la_color);
 					lds_line.TryGetValue("size", out object la_size);
 					of_command(lconn_db, "INSERT INTO orderdt (comp, orderno, line, pcode, qty, price, color, size) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-						new object[] { as_comp, ls_orderno, ll_line + 1, lds_line["pcode"], of_orderdec(lds_line["qty"]), of_orderdec(lds_line["price"]), ab_colorsize ? la_color : null, ab_colorsize ? la_size : null }).ExecuteNonQuery();
+						new object[] { as_comp, ls_orderno, ll_line + 1, lds_line["pcode"], of_dec(lds_line["qty"]), of_dec(lds_line["price"]), ab_colorsize ? la_color : null, ab_colorsize ? la_size : null }).ExecuteNonQuery();
 				}
 				ltr.Commit();
 			}
@@ -117,11 +117,6 @@ namespace quanedex
 		private string of_orderlist(string as_d, string as_comp, string as_by, string as_value, string as_status, string as_search, string as_page, string as_pagesize)
 		{
 			return of_selectpage(as_d, is_orderhd + " AND h." + as_by + " = ? AND h.status = ? AND (h.orderno || ' ' || ifnull(h.cuscode, '') || ' ' || ifnull(c.cusname, '')) LIKE '%' || ifnull(?, '') || '%' ORDER BY h.orderdate DESC, h.orderno DESC", as_page, as_pagesize, as_comp, as_value, as_status, as_search);
-		}
-
-		private static double of_orderdec(object aa_value)
-		{
-			return double.TryParse(Convert.ToString(aa_value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out double ldc_value) ? ldc_value : 0;
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace quanedex
 				ls_set += ", totalpcs = ?";
 				la_args.Add(totalpcs);
 			}
-			la_args.AddRange(new object[] { u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+			la_args.AddRange(new object[] { u, of_now() });
 			la_args.AddRange(of_packargs(comp, df, dt, cus, dept, default));
 			la_args.AddRange(new object[] { genid, genid });
 			long ll_rows = of_execute(d, "UPDATE packinglist SET " + ls_set + ", updateby = ?, updatedate = ?" + of_packwhere(dtype) + " AND (ifnull(?, '') = '' OR genid = ?)", la_args.ToArray());

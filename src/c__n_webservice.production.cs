@@ -34,7 +34,7 @@ namespace quanedex
 
 		public PBBoolean inserttxjobworkstep(PBString d, PBString comp, PBString u, PBString s, PBString o, PBString stepid, PBString workerid)
 		{
-			return of_execute(d, "INSERT INTO txjobworkstep (comp, style, orderno, stepid, workerid, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?)", comp, s, o, stepid, workerid, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) > 0;
+			return of_execute(d, "INSERT INTO txjobworkstep (comp, style, orderno, stepid, workerid, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?)", comp, s, o, stepid, workerid, u, of_now()) > 0;
 		}
 
 		public PBString selectsampleorderbyproduct(PBString d, PBString comp, PBString c, PBString s, PBString search, PBString page, PBString pagesize)

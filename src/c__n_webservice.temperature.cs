@@ -7,7 +7,7 @@ namespace quanedex
 	{
 		public void wf_insert_temperature_history(PBString db, PBString comp, PBString apilink, PBString apilogin, PBString verifycode, PBString apikey, PBString msg)
 		{
-			of_execute(db, "INSERT INTO temperature (comp, readtime, apilink, apilogin, msg) VALUES (?, ?, ?, ?, ?)", comp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), apilink, apilogin, msg);
+			of_execute(db, "INSERT INTO temperature (comp, readtime, apilink, apilogin, msg) VALUES (?, ?, ?, ?, ?)", comp, of_now(), apilink, apilogin, msg);
 		}
 
 		public PBString json_gettemperature(PBString d, PBString comp, PBString u, PBString df, PBString dt, PBString t, PBString statef, PBString statet, PBString dtype, PBString ampm)

@@ -21,7 +21,7 @@ namespace quanedex
 			if (lds_line.Count == 0) return of_error("Unknown order line");
 			string ls_inv = (string)of_scalar(d, "SELECT invno FROM vaninvhd WHERE comp = ? AND sono = ?", comp, sono) ?? (string)getautono(d, comp, "TI", DateTime.Now);
 			of_vaninvoice(d, comp, u, ls_inv, "ICE", sono, (string)lds_line[0]["cuscode"], (string)lds_line[0]["cusname"], null, (string)lds_line[0]["car"], null,
-				productcode, null, of_vandec(qty), Convert.ToDouble(lds_line[0]["price"] ?? 0d));
+				productcode, null, of_dec(qty), Convert.ToDouble(lds_line[0]["price"] ?? 0d));
 			return of_result("invno", ls_inv);
 		}
 
@@ -48,7 +48,7 @@ namespace quanedex
 		private bool of_iceline(string as_d, string as_comp, string as_u, string as_invno, string as_pcode, string as_col, string as_status)
 		{
 			return of_execute(as_d, "UPDATE vaninvdt SET " + as_col + " = ?, updateby = ?, updatedate = ? WHERE comp = ? AND invno = ? AND pcode = ?",
-				as_status, as_u, of_vannow(), as_comp, as_invno, as_pcode) > 0;
+				as_status, as_u, of_now(), as_comp, as_invno, as_pcode) > 0;
 		}
 	}
 }

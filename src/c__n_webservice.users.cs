@@ -46,7 +46,7 @@ namespace quanedex
 
 		public PBString selectallemp(PBString d, PBString comp, PBString lang)
 		{
-			return of_select(d, "SELECT empno, " + ((string)lang == "en" ? "edesc" : "cdesc") + " AS description, dept, mobile, email FROM employees WHERE comp = ? ORDER BY empno", comp);
+			return of_select(d, "SELECT empno, " + of_desc(lang) + " AS description, dept, mobile, email FROM employees WHERE comp = ? ORDER BY empno", comp);
 		}
 
 		public PBBoolean checktodayqrcode(PBString d, PBString c, PBString imei)

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using Mono.Data.Sqlite;
 using Sybase.PowerBuilder;
@@ -13,55 +12,55 @@ namespace quanedex
 		public PBString zenvedorfreeiceinvoice(PBString d, PBString comp, PBString u, PBString inv, PBString pcode, PBString pdesc, PBString cus, PBString cusname, PBString car, PBString timeperiod, PBString qty, PBString price)
 		{
 			string ls_inv = string.IsNullOrEmpty(inv) ? (string)getautono(d, comp, "FI", DateTime.Now) : (string)inv;
-			of_vaninvoice(d, comp, u, ls_inv, "FREE", "", cus, cusname, null, car, timeperiod, pcode, pdesc, of_vandec(qty), of_vandec(price));
+			of_vaninvoice(d, comp, u, ls_inv, "FREE", "", cus, cusname, null, car, timeperiod, pcode, pdesc, of_dec(qty), of_dec(price));
 			return of_result("invno", ls_inv);
 		}
 
 		public PBBoolean zenvedorupdatetotalqty(PBString d, PBString comp, PBString u, PBString car, PBString totalqty)
 		{
-			return of_vancarday(d, comp, u, car, "totalqty = ?", of_vandec(totalqty)) > 0;
+			return of_vancarday(d, comp, u, car, "totalqty = ?", of_dec(totalqty)) > 0;
 		}
 
 		public PBBoolean zenvedordeleteonduty(PBString d, PBString comp, PBString u, PBString emp)
 		{
-			return of_execute(d, "DELETE FROM vanduty WHERE comp = ? AND dutydate = ? AND emp = ?", comp, of_vantoday(), emp) > 0;
+			return of_execute(d, "DELETE FROM vanduty WHERE comp = ? AND dutydate = ? AND emp = ?", comp, (string)gettoday(), emp) > 0;
 		}
 
 		public PBBoolean zenvedoronduty(PBString d, PBString comp, PBString u, PBString emp, PBString car, PBString license, PBString mac)
 		{
 			return of_execute(d, "INSERT OR REPLACE INTO vanduty (comp, dutydate, emp, car, license, mac, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-				comp, of_vantoday(), emp, car, license, mac, u, of_vannow()) > 0;
+				comp, (string)gettoday(), emp, car, license, mac, u, of_now()) > 0;
 		}
 
 		public PBString zenvedorselectonduty(PBString d, PBString comp, PBString u, PBString car)
 		{
-			return of_select(d, is_vandutysql + " LIMIT 1", comp, of_vantoday(), car);
+			return of_select(d, is_vandutysql + " LIMIT 1", comp, (string)gettoday(), car);
 		}
 
 		public PBString zenvedormodifyinvoice(PBString d, PBString comp, PBString u, PBString productcode, PBString sono, PBString invno, PBString qty)
 		{
 			if (of_execute(d, "UPDATE vaninvdt SET qty = ?, updateby = ?, updatedate = ? WHERE comp = ? AND invno = ? AND pcode = ? AND invno IN (SELECT invno FROM vaninvhd WHERE comp = ? AND sono = ifnull(?, ''))",
-				of_vandec(qty), u, of_vannow(), comp, invno, productcode, comp, sono) == 0) return of_error("Unknown invoice line");
-			of_execute(d, "UPDATE iceorder SET version = version + 1, updateby = ?, updatedate = ? WHERE comp = ? AND sono = ?", u, of_vannow(), comp, sono);
+				of_dec(qty), u, of_now(), comp, invno, productcode, comp, sono) == 0) return of_error("Unknown invoice line");
+			of_execute(d, "UPDATE iceorder SET version = version + 1, updateby = ?, updatedate = ? WHERE comp = ? AND sono = ?", u, of_now(), comp, sono);
 			return of_result("invno", (string)invno);
 		}
 
 		public PBString zenvedordayend2(PBString d, PBString comp, PBString u, PBString car, PBString license, PBString tunnelfee, PBString parkingfee, PBString otherfee, PBString chequeamount, PBString flag)
 		{
 			of_vancarday(d, comp, u, car, "license = ?, tunnelfee = ?, parkingfee = ?, otherfee = ?, chequeamount = ?, flag = ?",
-				license, of_vandec(tunnelfee), of_vandec(parkingfee), of_vandec(otherfee), of_vandec(chequeamount), flag);
-			return of_result("car", (string)car, "daydate", of_vantoday());
+				license, of_dec(tunnelfee), of_dec(parkingfee), of_dec(otherfee), of_dec(chequeamount), flag);
+			return of_result("car", (string)car, "daydate", (string)gettoday());
 		}
 
 		public PBString zenvedorgetheader(PBString d, PBString comp, PBString u, PBString car)
 		{
-			return of_select(d, "SELECT daydate, car, license, district, totalqty, deliveryqty, writeoffqty, returnqty, tunnelfee, parkingfee, otherfee, chequeamount, flag FROM vancarday WHERE comp = ? AND daydate = ? AND car = ?", comp, of_vantoday(), car);
+			return of_select(d, "SELECT daydate, car, license, district, totalqty, deliveryqty, writeoffqty, returnqty, tunnelfee, parkingfee, otherfee, chequeamount, flag FROM vancarday WHERE comp = ? AND daydate = ? AND car = ?", comp, (string)gettoday(), car);
 		}
 
 		public PBString zenvedoraddhotinvoice(PBString d, PBString comp, PBString u, PBString product, PBString district, PBString cusname, PBString qty, PBString price)
 		{
 			string ls_inv = getautono(d, comp, "HI", DateTime.Now);
-			of_vaninvoice(d, comp, u, ls_inv, "HOT", "", null, cusname, district, null, null, product, null, of_vandec(qty), of_vandec(price));
+			of_vaninvoice(d, comp, u, ls_inv, "HOT", "", null, cusname, district, null, null, product, null, of_dec(qty), of_dec(price));
 			return of_result("invno", ls_inv);
 		}
 
@@ -77,7 +76,7 @@ namespace quanedex
 
 		public PBString zenvedorselectmanyonduty(PBString d, PBString comp, PBString u, PBString car)
 		{
-			return of_select(d, is_vandutysql, comp, of_vantoday(), car);
+			return of_select(d, is_vandutysql, comp, (string)gettoday(), car);
 		}
 
 		public PBString selectzenvedororderdetail(PBString d, PBString c, PBString u, PBString page, PBString pagesize, PBString search)
@@ -89,27 +88,27 @@ namespace quanedex
 
 		public PBBoolean zenvedordayend(PBString d, PBString comp, PBString u, PBString district, PBString totalqty, PBString deliveryqty, PBString writeoffqty, PBString returnqty)
 		{
-			string ls_car = (string)of_scalar(d, "SELECT car FROM vanduty WHERE comp = ? AND dutydate = ? AND emp = ?", comp, of_vantoday(), u);
+			string ls_car = (string)of_scalar(d, "SELECT car FROM vanduty WHERE comp = ? AND dutydate = ? AND emp = ?", comp, (string)gettoday(), u);
 			if (ls_car == null) return false;
 			return of_vancarday(d, comp, u, ls_car, "district = ?, totalqty = ?, deliveryqty = ?, writeoffqty = ?, returnqty = ?",
-				district, of_vandec(totalqty), of_vandec(deliveryqty), of_vandec(writeoffqty), of_vandec(returnqty)) > 0;
+				district, of_dec(totalqty), of_dec(deliveryqty), of_dec(writeoffqty), of_dec(returnqty)) > 0;
 		}
 
 		public PBBoolean zenvedortransfer(PBString d, PBString comp, PBString u, PBString pcode, PBString district, PBString qty, PBString district2, PBString qty2)
 		{
-			return of_vantransfer(d, comp, u, pcode, district, of_vandec(qty), district2, of_vandec(qty2));
+			return of_vantransfer(d, comp, u, pcode, district, of_dec(qty), district2, of_dec(qty2));
 		}
 
 		public PBBoolean zenvedortransfer2(PBString d, PBString comp, PBString u, PBString pcode, PBString district, PBString qty, PBString district2, PBString qty2)
 		{
-			return of_vantransfer(d, comp, u, pcode, district, of_vandec(qty), district2, of_vandec(qty2));
+			return of_vantransfer(d, comp, u, pcode, district, of_dec(qty), district2, of_dec(qty2));
 		}
 
 		public PBBoolean zenvedortakepic(PBString d, PBString comp, PBString u, PBString emp, PBString picstr)
 		{
 			byte[] lblb_pic = Convert.FromBase64String(picstr);
 			string ls_file = "emp_" + Guid.NewGuid().ToString("N") + ".jpg";
-			if (of_execute(d, "INSERT OR REPLACE INTO vanemppic (comp, emp, picfile, createby, createdate) VALUES (?, ?, ?, ?, ?)", comp, emp, ls_file, u, of_vannow()) == 0) return false;
+			if (of_execute(d, "INSERT OR REPLACE INTO vanemppic (comp, emp, picfile, createby, createdate) VALUES (?, ?, ?, ?, ?)", comp, emp, ls_file, u, of_now()) == 0) return false;
 			Directory.CreateDirectory(c__webservice.is_uploadpath);
 			File.WriteAllBytes(Path.Combine(c__webservice.is_uploadpath, ls_file), lblb_pic);
 			return true;
@@ -129,10 +128,10 @@ namespace quanedex
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
 			{
 				of_command(lconn_db, "INSERT OR IGNORE INTO vaninvhd (comp, invno, invtype, sono, cuscode, cusname, district, car, timeperiod, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-					new object[] { as_comp, as_invno, as_type, as_sono, as_cus, as_cusname, as_district, as_car, as_timeperiod, as_u, of_vannow() }).ExecuteNonQuery();
+					new object[] { as_comp, as_invno, as_type, as_sono, as_cus, as_cusname, as_district, as_car, as_timeperiod, as_u, of_now() }).ExecuteNonQuery();
 				of_command(lconn_db, "INSERT INTO vaninvdt (comp, invno, pcode, pdesc, qty, price, updateby, updatedate) VALUES (?, ?, ?, ?, ?, ?, ?, ?) " +
 					"ON CONFLICT (comp, invno, pcode) DO UPDATE SET pdesc = excluded.pdesc, qty = excluded.qty, price = excluded.price, updateby = excluded.updateby, updatedate = excluded.updatedate",
-					new object[] { as_comp, as_invno, as_pcode, as_pdesc, adc_qty, adc_price, as_u, of_vannow() }).ExecuteNonQuery();
+					new object[] { as_comp, as_invno, as_pcode, as_pdesc, adc_qty, adc_price, as_u, of_now() }).ExecuteNonQuery();
 				ltr.Commit();
 			}
 		}
@@ -141,10 +140,10 @@ namespace quanedex
 		{
 			object[] la_args = new object[aa_values.Length + 5];
 			aa_values.CopyTo(la_args, 0);
-			new object[] { as_u, of_vannow(), as_comp, of_vantoday(), as_car }.CopyTo(la_args, aa_values.Length);
+			new object[] { as_u, of_now(), as_comp, (string)gettoday(), as_car }.CopyTo(la_args, aa_values.Length);
 			using (SqliteConnection lconn_db = of_connect(as_d))
 			{
-				of_command(lconn_db, "INSERT OR IGNORE INTO vancarday (comp, daydate, car) VALUES (?, ?, ?)", new object[] { as_comp, of_vantoday(), as_car }).ExecuteNonQuery();
+				of_command(lconn_db, "INSERT OR IGNORE INTO vancarday (comp, daydate, car) VALUES (?, ?, ?)", new object[] { as_comp, (string)gettoday(), as_car }).ExecuteNonQuery();
 				return of_command(lconn_db, "UPDATE vancarday SET " + as_set + ", updateby = ?, updatedate = ? WHERE comp = ? AND daydate = ? AND car = ?", la_args).ExecuteNonQuery();
 			}
 		}
@@ -158,25 +157,10 @@ namespace quanedex
 				of_command(lconn_db, "INSERT INTO vanstock (comp, district, pcode, qty) VALUES (?, ?, ?, ?) ON CONFLICT (comp, district, pcode) DO UPDATE SET qty = qty + excluded.qty",
 					new object[] { as_comp, as_district2, as_pcode, adc_qty2 }).ExecuteNonQuery();
 				of_command(lconn_db, "INSERT INTO vantransfer (comp, pcode, district, qty, district2, qty2, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-					new object[] { as_comp, as_pcode, as_district, adc_qty, as_district2, adc_qty2, as_u, of_vannow() }).ExecuteNonQuery();
+					new object[] { as_comp, as_pcode, as_district, adc_qty, as_district2, adc_qty2, as_u, of_now() }).ExecuteNonQuery();
 				ltr.Commit();
 				return true;
 			}
-		}
-
-		private static double of_vandec(string as_value)
-		{
-			return double.TryParse((as_value ?? "").Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out double ldc_value) ? ldc_value : 0;
-		}
-
-		private static string of_vantoday()
-		{
-			return DateTime.Today.ToString("yyyy-MM-dd");
-		}
-
-		private static string of_vannow()
-		{
-			return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 		}
 	}
 }

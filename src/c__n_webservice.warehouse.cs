@@ -32,7 +32,7 @@ namespace quanedex
 
 		public void wf_lock_grnid(PBString d, PBString c, PBString as_grnid)
 		{
-			of_execute(d, "INSERT OR IGNORE INTO grnlock (comp, grnid, lockdate) VALUES (?, ?, ?)", c, as_grnid, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+			of_execute(d, "INSERT OR IGNORE INTO grnlock (comp, grnid, lockdate) VALUES (?, ?, ?)", c, as_grnid, of_now());
 		}
 
 		public PBString wmscapture(PBString d, PBString c, PBString u, PBString b, PBString g)
@@ -72,7 +72,7 @@ namespace quanedex
 
 		private string of_grnqty(string as_d, string as_c, string as_u, string as_b, string as_g, long al_times, long al_add)
 		{
-			string ls_now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+			string ls_now = of_now();
 			of_execute(as_d, "INSERT OR IGNORE INTO grnline (comp, grnid, barcode, qty, createby, createdate) VALUES (?, ?, ?, 0, ?, ?)", as_c, as_g, as_b, as_u, ls_now);
 			of_execute(as_d, "UPDATE grnline SET qty = qty * ? + ?, updateby = ?, updatedate = ? WHERE comp = ? AND grnid = ? AND barcode = ?", al_times, al_add, as_u, ls_now, as_c, as_g, as_b);
 			return of_result("grnid", as_g, "barcode", as_b, "qty", of_scalar(as_d, "SELECT qty FROM grnline WHERE comp = ? AND grnid = ? AND barcode = ?", as_c, as_g, as_b));
@@ -82,7 +82,7 @@ namespace quanedex
 		{
 			if ((long)of_scalar(as_d, "SELECT count(*) FROM grnlock WHERE comp = ? AND grnid = ?", as_c, as_f) > 0)
 				return of_error("GRN " + as_f + " is locked");
-			of_execute(as_d, "INSERT INTO stockbinledger (comp, bin, barcode, grnid, qty, createby, createdate) VALUES (?, ?, ?, ?, 1, ?, ?)", as_c, as_g, as_b, as_f, as_u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+			of_execute(as_d, "INSERT INTO stockbinledger (comp, bin, barcode, grnid, qty, createby, createdate) VALUES (?, ?, ?, ?, 1, ?, ?)", as_c, as_g, as_b, as_f, as_u, of_now());
 			return of_result("bin", as_g, "barcode", as_b, "grnid", as_f);
 		}
 	}

@@ -47,7 +47,7 @@ namespace quanedex
 		public PBString json_dn_capture(PBString d, PBString comp, PBString u, PBString p, PBString nos)
 		{
 			if (!of_login(d, comp, u, p)) return of_error("Login failed");
-			if (of_execute(d, "UPDATE dn SET capturedby = ?, captureddate = ? WHERE comp = ? AND dnno = ?", u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), comp, nos) == 0)
+			if (of_execute(d, "UPDATE dn SET capturedby = ?, captureddate = ? WHERE comp = ? AND dnno = ?", u, of_now(), comp, nos) == 0)
 				return of_error("Unknown delivery note");
 			return of_result("dnno", (string)nos);
 		}
@@ -85,7 +85,7 @@ namespace quanedex
 		{
 			List<Dictionary<string, object>> lds_sheet = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(jstr);
 			if (lds_sheet == null || lds_sheet.Count == 0) return false;
-			string ls_now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+			string ls_now = of_now();
 			object of_cell(Dictionary<string, object> ads_row, string as_key) => ads_row.TryGetValue(as_key, out object la_value) ? la_value : null;
 			foreach (Dictionary<string, object> lds_row in lds_sheet)
 				if (Convert.ToString(of_cell(lds_row, "orderno")) == "")
@@ -114,7 +114,7 @@ namespace quanedex
 		private string of_setstatus(PBString d, PBString comp, PBString u, string[] as_orders, PBString s, PBString r, PBString v, PBString t, long al_done)
 		{
 			List<string> ls_changed = new List<string>();
-			string ls_now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+			string ls_now = of_now();
 			using (SqliteConnection lconn_db = of_connect(d))
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
 			{
@@ -135,7 +135,7 @@ namespace quanedex
 			if (of_scalar(d, "SELECT qty FROM dnbarcode WHERE comp = ? AND dnno = ? AND barcode = ?", comp, nos, bc) == null)
 				return of_error("Barcode not on the delivery note");
 			if (of_execute(d, "UPDATE dnbarcode SET scanqty = scanqty + ?, scanby = ?, scandate = ? WHERE comp = ? AND dnno = ? AND barcode = ? AND scanqty + ? <= qty",
-				al_qty, u, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), comp, nos, bc, al_qty) == 0)
+				al_qty, u, of_now(), comp, nos, bc, al_qty) == 0)
 				return of_error("Quantity past the delivery note");
 			return of_result("dnno", (string)nos, "barcode", (string)bc, "scanqty", of_scalar(d, "SELECT scanqty FROM dnbarcode WHERE comp = ? AND dnno = ? AND barcode = ?", comp, nos, bc));
 		}
