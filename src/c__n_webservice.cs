@@ -12,9 +12,7 @@ namespace quanedex
 	{
 		protected SqliteConnection of_connect(string as_d)
 		{
-			if (string.IsNullOrEmpty(as_d) || as_d.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || as_d.Contains(".."))
-				throw new ArgumentException("Unknown database: " + as_d);
-			SqliteConnection lconn_db = new SqliteConnection("Data Source=" + Path.Combine(c__webservice.is_datapath, as_d + ".db") + ";FailIfMissing=True");
+			SqliteConnection lconn_db = new SqliteConnection("Data Source=" + Path.Combine(c__webservice.is_datapath, of_filename(as_d) + ".db") + ";FailIfMissing=True");
 			lconn_db.Open();
 			return lconn_db;
 		}
@@ -111,6 +109,20 @@ namespace quanedex
 		protected static string of_error(string as_message)
 		{
 			return of_json(new Dictionary<string, object> { ["result"] = "ERROR", ["message"] = as_message });
+		}
+
+		protected static string of_writefile(string as_folder, string as_filename, byte[] ablob_file)
+		{
+			Directory.CreateDirectory(as_folder);
+			File.WriteAllBytes(Path.Combine(as_folder, of_filename(as_filename)), ablob_file);
+			return as_filename;
+		}
+
+		protected static string of_filename(string as_name)
+		{
+			if (string.IsNullOrEmpty(as_name) || as_name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || as_name.Contains(".."))
+				throw new ArgumentException("Bad file name: " + as_name);
+			return as_name;
 		}
 
 		protected bool of_login(string as_d, string as_comp, string as_u, string as_p)

@@ -46,8 +46,7 @@ namespace quanedex
 			byte[] lblb_pic = Convert.FromBase64String(picstr);
 			string ls_file = Guid.NewGuid().ToString("N") + ".jpg";
 			if (of_execute(d, "INSERT INTO logisticphoto (comp, orderno, filename, emp, createby, createdate) SELECT comp, orderno, ?, ?, ?, ? FROM logisticorder WHERE comp = ? AND orderno = ?", ls_file, emp, u, of_now(), comp, orderno) == 0) return false;
-			Directory.CreateDirectory(c__webservice.is_uploadpath);
-			File.WriteAllBytes(Path.Combine(c__webservice.is_uploadpath, ls_file), lblb_pic);
+			of_writefile(c__webservice.is_uploadpath, ls_file, lblb_pic);
 			return true;
 		}
 

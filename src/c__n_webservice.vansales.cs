@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Mono.Data.Sqlite;
 using Sybase.PowerBuilder;
 
@@ -109,8 +108,7 @@ namespace quanedex
 			byte[] lblb_pic = Convert.FromBase64String(picstr);
 			string ls_file = "emp_" + Guid.NewGuid().ToString("N") + ".jpg";
 			if (of_execute(d, "INSERT OR REPLACE INTO vanemppic (comp, emp, picfile, createby, createdate) VALUES (?, ?, ?, ?, ?)", comp, emp, ls_file, u, of_now()) == 0) return false;
-			Directory.CreateDirectory(c__webservice.is_uploadpath);
-			File.WriteAllBytes(Path.Combine(c__webservice.is_uploadpath, ls_file), lblb_pic);
+			of_writefile(c__webservice.is_uploadpath, ls_file, lblb_pic);
 			return true;
 		}
 
