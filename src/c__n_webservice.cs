@@ -78,6 +78,11 @@ namespace quanedex
 			return long.TryParse((as_value ?? "").Trim(), out long ll_value) ? ll_value : 0;
 		}
 
+		protected static object of_field(Dictionary<string, object> ads_row, string as_key)
+		{
+			return ads_row.TryGetValue(as_key, out object la_value) ? la_value : null;
+		}
+
 		protected static double of_dec(object aa_value)
 		{
 			return double.TryParse(Convert.ToString(aa_value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out double ldc_value) ? ldc_value : 0;

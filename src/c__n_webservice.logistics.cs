@@ -19,7 +19,6 @@ namespace quanedex
 
 		public PBBoolean insertlogisticorder(PBString d, PBString comp, PBString u, PBString code, PBString createby, PBString cuscontact, PBString custel, PBString cuscountry, PBString cusdistrict, PBString cuslocation, PBString cusaddr1, PBString cusdelcontact, PBString cusdeltel, PBString cusdelcountry, PBString cusdeldistrict, PBString cusdellocation, PBString cusdeladdr1, PBString deliverydate, PBString deliverytimeperiod, PBString paymentmethod, PBString collectmethod, PBString refno, PBString pickstockmethod, PBString deliveryagency, PBString deliveryno, PBString remark, PBString cc, PBString orderno, PBString str, PBString mode)
 		{
-			object of_field(Dictionary<string, object> lds_line, string as_key) => lds_line.TryGetValue(as_key, out object la_value) ? la_value : null;
 			object[] lds_lines = (object[])new JavaScriptSerializer().DeserializeObject(str);
 			string ls_orderno = string.IsNullOrEmpty(orderno) ? (string)this.getautono(d, comp, "DO", DateTime.Now) : (string)orderno;
 			using (SqliteConnection lconn_db = of_connect(d))

@@ -104,10 +104,8 @@ namespace quanedex
 				for (int ll_line = 0; ll_line < lds_lines.Count; ll_line++)
 				{
 					Dictionary<string, object> lds_line = lds_lines[ll_line];
-					lds_line.TryGetValue("color", out object la_color);
-					lds_line.TryGetValue("size", out object la_size);
 					of_command(lconn_db, "INSERT INTO orderdt (comp, orderno, line, pcode, qty, price, color, size) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-						new object[] { as_comp, ls_orderno, ll_line + 1, lds_line["pcode"], of_dec(lds_line["qty"]), of_dec(lds_line["price"]), ab_colorsize ? la_color : null, ab_colorsize ? la_size : null }).ExecuteNonQuery();
+						new object[] { as_comp, ls_orderno, ll_line + 1, lds_line["pcode"], of_dec(lds_line["qty"]), of_dec(lds_line["price"]), ab_colorsize ? of_field(lds_line, "color") : null, ab_colorsize ? of_field(lds_line, "size") : null }).ExecuteNonQuery();
 				}
 				ltr.Commit();
 			}

@@ -86,9 +86,8 @@ namespace quanedex
 			List<Dictionary<string, object>> lds_sheet = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(jstr);
 			if (lds_sheet == null || lds_sheet.Count == 0) return false;
 			string ls_now = of_now();
-			object of_cell(Dictionary<string, object> ads_row, string as_key) => ads_row.TryGetValue(as_key, out object la_value) ? la_value : null;
 			foreach (Dictionary<string, object> lds_row in lds_sheet)
-				if (Convert.ToString(of_cell(lds_row, "orderno")) == "")
+				if (Convert.ToString(of_field(lds_row, "orderno")) == "")
 					lds_row["orderno"] = (string)getautono(d, comp, "WO", DateTime.Now);
 			using (SqliteConnection lconn_db = of_connect(d))
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
@@ -96,9 +95,9 @@ namespace quanedex
 				foreach (Dictionary<string, object> lds_row in lds_sheet)
 				{
 					of_command(lconn_db, "INSERT OR IGNORE INTO weborder (comp, orderno, cuscode, orderdate, deliverydate, packingdate, type, ampm, remark, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-						new object[] { comp, of_cell(lds_row, "orderno"), of_cell(lds_row, "cuscode"), of_cell(lds_row, "orderdate") ?? ls_now.Substring(0, 10), of_cell(lds_row, "deliverydate"), of_cell(lds_row, "packingdate"), of_cell(lds_row, "type"), of_cell(lds_row, "ampm"), of_cell(lds_row, "remark"), u, ls_now }).ExecuteNonQuery();
+						new object[] { comp, of_field(lds_row, "orderno"), of_field(lds_row, "cuscode"), of_field(lds_row, "orderdate") ?? ls_now.Substring(0, 10), of_field(lds_row, "deliverydate"), of_field(lds_row, "packingdate"), of_field(lds_row, "type"), of_field(lds_row, "ampm"), of_field(lds_row, "remark"), u, ls_now }).ExecuteNonQuery();
 					of_command(lconn_db, "INSERT INTO weborderdt (comp, orderno, line, pcode, qty) VALUES (?, ?, (SELECT ifnull(max(line), 0) + 1 FROM weborderdt WHERE comp = ? AND orderno = ?), ?, ?)",
-						new object[] { comp, of_cell(lds_row, "orderno"), comp, of_cell(lds_row, "orderno"), of_cell(lds_row, "pcode"), of_cell(lds_row, "qty") }).ExecuteNonQuery();
+						new object[] { comp, of_field(lds_row, "orderno"), comp, of_field(lds_row, "orderno"), of_field(lds_row, "pcode"), of_field(lds_row, "qty") }).ExecuteNonQuery();
 				}
 				ltr.Commit();
 			}
