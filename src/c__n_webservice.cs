@@ -20,6 +20,7 @@ namespace quanedex
 		protected SqliteCommand of_command(SqliteConnection aconn_db, string as_sql, object[] aa_args)
 		{
 			SqliteCommand lcmd = new SqliteCommand(as_sql, aconn_db);
+			aconn_db.Disposed += delegate { lcmd.Dispose(); };
 			foreach (object la_arg in aa_args)
 				lcmd.Parameters.Add(new SqliteParameter { Value = la_arg is PBString ls_arg ? (object)ls_arg.Value : la_arg ?? DBNull.Value });
 			return lcmd;

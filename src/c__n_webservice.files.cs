@@ -11,7 +11,7 @@ namespace quanedex
 	{
 		public PBString json_upload(PBString fileupload)
 		{
-			Dictionary<string, object> lds_file = new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(fileupload);
+			Dictionary<string, object> lds_file = new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(fileupload);
 			return of_upload((string)lds_file["filename"], Convert.FromBase64String((string)lds_file["file"]));
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Web.Services.Protocols;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace tests
 		public void UnknownDatabaseIsASoapFault()
 		{
 			Assert.Throws<SoapException>(() => ws.selectcompany("nosuchdb", "C1"));
+		}
+
+		[Fact]
+		public void CallsLeaveNoDatabaseFileOpen()
+		{
+			for (int i = 0; i < 20; i++)
+			{
+				ws.selectcompany(d, "C1");
+				ws.getautono(d, "C1", "SO", DateTime.Now);
+			}
+			ProcessStartInfo ls = new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false };
+			Assert.DoesNotContain(d + ".db", Process.Start(ls).StandardOutput.ReadToEnd());
 		}
 
 		[Fact]

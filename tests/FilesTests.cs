@@ -18,6 +18,14 @@ namespace tests
 		}
 
 		[Fact]
+		public void JsonUploadTakesAFileOfTwoMegabytes()
+		{
+			string name = d + ".bin";
+			Assert.Equal("{\"result\":\"OK\",\"filename\":\"" + name + "\",\"filesize\":2000000}", ws.json_upload("{\"filename\":\"" + name + "\",\"file\":\"" + Convert.ToBase64String(new byte[2000000]) + "\"}"));
+			File.Delete(Path.Combine(c__webservice.is_uploadpath, name));
+		}
+
+		[Fact]
 		public void EncodeThenDecodeGivesTheTextBackAndNonBase64IsAFault()
 		{
 			string text = "Tea 茶 ok";

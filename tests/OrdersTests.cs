@@ -20,6 +20,14 @@ namespace tests
 		}
 
 		[Fact]
+		public void AmountsAndPricesReadBackExactly()
+		{
+			Assert.True(ws.insertinvoice(d, "C1", "amy", "CUS1", "amy", "1234567.89", "0", "", "", "", "", "SO1", "[{\"pcode\":\"P1\",\"qty\":1,\"price\":123456.78}]"));
+			Assert.Contains("\"amount\":1234567.89,", ws.orderpendingbysales(d, "C1", "amy", "", "", "1", "10", "en"));
+			Assert.Contains("\"price\":123456.78,", ws.loadorderdetailbyorderno(d, "C1", "SO1", "1", "10", "en"));
+		}
+
+		[Fact]
 		public void ApprovalMovesAnOrderFromPendingToHistory()
 		{
 			Place("SO1");

@@ -40,9 +40,11 @@ namespace tests
 			using (SqliteConnection conn = new SqliteConnection("Data Source=" + DbFile(d)))
 			{
 				conn.Open();
-				SqliteCommand cmd = new SqliteCommand(sql, conn);
-				foreach (object arg in args) cmd.Parameters.Add(new SqliteParameter { Value = arg });
-				cmd.ExecuteNonQuery();
+				using (SqliteCommand cmd = new SqliteCommand(sql, conn))
+				{
+					foreach (object arg in args) cmd.Parameters.Add(new SqliteParameter { Value = arg });
+					cmd.ExecuteNonQuery();
+				}
 			}
 		}
 	}
