@@ -9,6 +9,8 @@ namespace quanedex
 {
 	public partial class c__n_webservice
 	{
+		private const string is_envirsql = "SELECT key, value FROM globalenvir WHERE comp = ? AND module = '' ORDER BY key";
+
 		public PBString selectcompany(PBString d, PBString c)
 		{
 			return of_select(d, "SELECT * FROM company WHERE comp = ?", c);
@@ -22,7 +24,7 @@ namespace quanedex
 		public PBString selectglobalenvir(PBString d, PBString comp, PBString u, PBString p)
 		{
 			if (!of_login(d, comp, u, p)) return "[]";
-			return of_select(d, "SELECT key, value FROM globalenvir WHERE comp = ? AND module = '' ORDER BY key", comp);
+			return of_select(d, is_envirsql, comp);
 		}
 
 		public PBString getglobalenvir(PBString d, PBString comp, PBString u, PBString p)
@@ -35,7 +37,7 @@ namespace quanedex
 			if (!of_login(d, comp, u, p)) return "[]";
 			return of_json(new Dictionary<string, object>
 			{
-				["envir"] = of_rows(d, "SELECT key, value FROM globalenvir WHERE comp = ? AND module = '' ORDER BY key", comp),
+				["envir"] = of_rows(d, is_envirsql, comp),
 				["user"] = of_rows(d, "SELECT comp, userid, fullname, mobile, email, usertype, dept FROM users WHERE comp = ? AND userid = ?", comp, u)[0]
 			});
 		}

@@ -12,6 +12,7 @@ namespace quanedex
 	public partial class c__n_webservice
 	{
 		private const string is_usercols = "comp, userid, fullname, mobile, email, usertype, dept, createby, createdate";
+		private const string is_usersql = "SELECT " + is_usercols + " FROM users WHERE comp = ? AND userid = ?";
 
 		public PBString selectdept(PBString d, PBString comp)
 		{
@@ -26,7 +27,7 @@ namespace quanedex
 		public PBString getloginuserinfo(PBString d, PBString comp, PBString u, PBString p)
 		{
 			if (!of_login(d, comp, u, p)) return "[]";
-			return of_select(d, "SELECT " + is_usercols + " FROM users WHERE comp = ? AND userid = ?", comp, u);
+			return of_select(d, is_usersql, comp, u);
 		}
 
 		public PBBoolean insertregister(PBString d, PBString comp, PBString u, PBString userid, PBString password, PBString fullname, PBString mobile, PBString email)
@@ -72,7 +73,7 @@ namespace quanedex
 			if (!of_login(d, comp, u, p)) return "[]";
 			return of_json(new Dictionary<string, object>
 			{
-				["user"] = of_rows(d, "SELECT " + is_usercols + " FROM users WHERE comp = ? AND userid = ?", comp, u)[0],
+				["user"] = of_rows(d, is_usersql, comp, u)[0],
 				["company"] = of_rows(d, "SELECT * FROM company WHERE comp = ?", comp).FirstOrDefault()
 			});
 		}

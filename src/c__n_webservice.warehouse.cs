@@ -1,4 +1,3 @@
-using System;
 using Sybase.PowerBuilder;
 
 namespace quanedex
