@@ -86,9 +86,9 @@ namespace quanedex
 				// XML serialization.
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -119,9 +119,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -162,9 +162,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -201,9 +201,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -242,9 +242,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -286,9 +286,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -327,9 +327,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -370,9 +370,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -408,9 +408,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -451,9 +451,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -492,9 +492,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -533,9 +533,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -564,11 +564,11 @@ namespace quanedex
 				
 				return (Nullable<bool>)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
 				// A null reply here means the call failed. Clients can tell it apart from a false
 				// result, which is why the return type is a nullable bool rather than bool.
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}
@@ -600,9 +600,9 @@ namespace quanedex
 				
 				return (string)__returnvalue;
 			}
-			catch (Exception e__1)
+			catch (Exception ex)
 			{
-				HandleException(e__1);
+				HandleException(ex);
 				return null;
 			}
 		}

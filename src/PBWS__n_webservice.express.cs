@@ -34,22 +34,22 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
+			PBString pbd;
+			PBString pbc;
+			PBString pbu;
+			PBString pbb;
+			PBString pbg;
+			PBString pbf;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)c;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)b;
-			pbArg4 = (PBString)g;
-			pbArg5 = (PBString)f;
+			pbd = (PBString)d;
+			pbc = (PBString)c;
+			pbu = (PBString)u;
+			pbb = (PBString)b;
+			pbg = (PBString)g;
+			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedelivery(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5);
+			PBString retVal = PB__NVO.@emscapturedelivery(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -76,22 +76,22 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
+			PBString pbd;
+			PBString pbc;
+			PBString pbu;
+			PBString pbb;
+			PBString pbg;
+			PBString pbf;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)c;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)b;
-			pbArg4 = (PBString)g;
-			pbArg5 = (PBString)f;
+			pbd = (PBString)d;
+			pbc = (PBString)c;
+			pbu = (PBString)u;
+			pbb = (PBString)b;
+			pbg = (PBString)g;
+			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturecollectin(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5);
+			PBString retVal = PB__NVO.@emscapturecollectin(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -118,22 +118,22 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
+			PBString pbd;
+			PBString pbc;
+			PBString pbu;
+			PBString pbb;
+			PBString pbg;
+			PBString pbf;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)c;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)b;
-			pbArg4 = (PBString)g;
-			pbArg5 = (PBString)f;
+			pbd = (PBString)d;
+			pbc = (PBString)c;
+			pbu = (PBString)u;
+			pbb = (PBString)b;
+			pbg = (PBString)g;
+			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedeliveryout(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5);
+			PBString retVal = PB__NVO.@emscapturedeliveryout(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -161,24 +161,24 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
+			PBString pbd;
+			PBString pbc;
+			PBString pbu;
+			PBString pbb;
+			PBString pbg;
+			PBString pbf;
+			PBString pberrorcode;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)c;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)b;
-			pbArg4 = (PBString)g;
-			pbArg5 = (PBString)f;
-			pbArg6 = (PBString)errorcode;
+			pbd = (PBString)d;
+			pbc = (PBString)c;
+			pbu = (PBString)u;
+			pbb = (PBString)b;
+			pbg = (PBString)g;
+			pbf = (PBString)f;
+			pberrorcode = (PBString)errorcode;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedeliveryerror(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6);
+			PBString retVal = PB__NVO.@emscapturedeliveryerror(pbd, pbc, pbu, pbb, pbg, pbf, pberrorcode);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -201,14 +201,14 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
+			PBString pbd;
+			PBString pbcomp;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@selecterrorcode(pbArg0, pbArg1);
+			PBString retVal = PB__NVO.@selecterrorcode(pbd, pbcomp);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -232,16 +232,16 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pberrorcode;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)errorcode;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pberrorcode = (PBString)errorcode;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@selecterrorname(pbArg0, pbArg1, pbArg2);
+			PBString retVal = PB__NVO.@selecterrorname(pbd, pbcomp, pberrorcode);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -264,14 +264,14 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
+			PBString pbdd;
+			PBString pbnum;
 
-			pbArg0 = (PBString)dd;
-			pbArg1 = (PBString)num;
+			pbdd = (PBString)dd;
+			pbnum = (PBString)num;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@getrelativedate(pbArg0, pbArg1);
+			PBString retVal = PB__NVO.@getrelativedate(pbdd, pbnum);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -300,26 +300,26 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbdept;
+			PBString pbpage;
+			PBString pbpagesize;
+			PBString pbs;
+			PBString pbsearch;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)dept;
-			pbArg4 = (PBString)page;
-			pbArg5 = (PBString)pagesize;
-			pbArg6 = (PBString)s;
-			pbArg7 = (PBString)search;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbdept = (PBString)dept;
+			pbpage = (PBString)page;
+			pbpagesize = (PBString)pagesize;
+			pbs = (PBString)s;
+			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticorder(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7);
+			PBString retVal = PB__NVO.@logisticorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -346,24 +346,24 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbsono;
+			PBString pbs;
+			PBString pbremark;
+			PBString pbdriver;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)sono;
-			pbArg4 = (PBString)s;
-			pbArg5 = (PBString)remark;
-			pbArg6 = (PBString)driver;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbsono = (PBString)sono;
+			pbs = (PBString)s;
+			pbremark = (PBString)remark;
+			pbdriver = (PBString)driver;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticsnatchorder(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6);
+			PBBoolean retVal = PB__NVO.@logisticsnatchorder(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbdriver);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -387,18 +387,18 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbp;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)p;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbp = (PBString)p;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticselectglobalenvir(pbArg0, pbArg1, pbArg2, pbArg3);
+			PBString retVal = PB__NVO.@logisticselectglobalenvir(pbd, pbcomp, pbu, pbp);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -427,28 +427,28 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
-			PBString pbArg8;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbsono;
+			PBString pbs;
+			PBString pbremark;
+			PBString pbparking;
+			PBString pbtunnel;
+			PBString pbother;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)sono;
-			pbArg4 = (PBString)s;
-			pbArg5 = (PBString)remark;
-			pbArg6 = (PBString)parking;
-			pbArg7 = (PBString)tunnel;
-			pbArg8 = (PBString)other;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbsono = (PBString)sono;
+			pbs = (PBString)s;
+			pbremark = (PBString)remark;
+			pbparking = (PBString)parking;
+			pbtunnel = (PBString)tunnel;
+			pbother = (PBString)other;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticuploadfee(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7, pbArg8);
+			PBBoolean retVal = PB__NVO.@logisticuploadfee(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbparking, pbtunnel, pbother);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -477,28 +477,28 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
-			PBString pbArg8;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbsono;
+			PBString pbs;
+			PBString pbremark;
+			PBString pbaction;
+			PBString pbqty1;
+			PBString pbqty2;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)sono;
-			pbArg4 = (PBString)s;
-			pbArg5 = (PBString)remark;
-			pbArg6 = (PBString)action;
-			pbArg7 = (PBString)qty1;
-			pbArg8 = (PBString)qty2;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbsono = (PBString)sono;
+			pbs = (PBString)s;
+			pbremark = (PBString)remark;
+			pbaction = (PBString)action;
+			pbqty1 = (PBString)qty1;
+			pbqty2 = (PBString)qty2;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticmarkstatus(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7, pbArg8);
+			PBBoolean retVal = PB__NVO.@logisticmarkstatus(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbaction, pbqty1, pbqty2);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -526,26 +526,26 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbdept;
+			PBString pbpage;
+			PBString pbpagesize;
+			PBString pbs;
+			PBString pbsearch;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)dept;
-			pbArg4 = (PBString)page;
-			pbArg5 = (PBString)pagesize;
-			pbArg6 = (PBString)s;
-			pbArg7 = (PBString)search;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbdept = (PBString)dept;
+			pbpage = (PBString)page;
+			pbpagesize = (PBString)pagesize;
+			pbs = (PBString)s;
+			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticordersummary(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7);
+			PBString retVal = PB__NVO.@logisticordersummary(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -574,28 +574,28 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
-			PBString pbArg8;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbdept;
+			PBString pbpage;
+			PBString pbpagesize;
+			PBString pbs;
+			PBString pbsono;
+			PBString pbsearch;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)dept;
-			pbArg4 = (PBString)page;
-			pbArg5 = (PBString)pagesize;
-			pbArg6 = (PBString)s;
-			pbArg7 = (PBString)sono;
-			pbArg8 = (PBString)search;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbdept = (PBString)dept;
+			pbpage = (PBString)page;
+			pbpagesize = (PBString)pagesize;
+			pbs = (PBString)s;
+			pbsono = (PBString)sono;
+			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticsingleorder(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7, pbArg8);
+			PBString retVal = PB__NVO.@logisticsingleorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsono, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -621,22 +621,22 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pbemp;
+			PBString pbpicstr;
+			PBString pborderno;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)emp;
-			pbArg4 = (PBString)picstr;
-			pbArg5 = (PBString)orderno;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pbemp = (PBString)emp;
+			pbpicstr = (PBString)picstr;
+			pborderno = (PBString)orderno;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logistictakepic(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5);
+			PBBoolean retVal = PB__NVO.@logistictakepic(pbd, pbcomp, pbu, pbemp, pbpicstr, pborderno);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -665,28 +665,28 @@ public partial class PBWS__n_webservice: PBWebService
 		try
 		{
 			base.Initialize();
-			PBString pbArg0;
-			PBString pbArg1;
-			PBString pbArg2;
-			PBString pbArg3;
-			PBString pbArg4;
-			PBString pbArg5;
-			PBString pbArg6;
-			PBString pbArg7;
-			PBString pbArg8;
+			PBString pbd;
+			PBString pbcomp;
+			PBString pbu;
+			PBString pborderno;
+			PBString pbdept;
+			PBString pbpage;
+			PBString pbpagesize;
+			PBString pbs;
+			PBString pbsearch;
 
-			pbArg0 = (PBString)d;
-			pbArg1 = (PBString)comp;
-			pbArg2 = (PBString)u;
-			pbArg3 = (PBString)orderno;
-			pbArg4 = (PBString)dept;
-			pbArg5 = (PBString)page;
-			pbArg6 = (PBString)pagesize;
-			pbArg7 = (PBString)s;
-			pbArg8 = (PBString)search;
+			pbd = (PBString)d;
+			pbcomp = (PBString)comp;
+			pbu = (PBString)u;
+			pborderno = (PBString)orderno;
+			pbdept = (PBString)dept;
+			pbpage = (PBString)page;
+			pbpagesize = (PBString)pagesize;
+			pbs = (PBString)s;
+			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticloadorderpic(pbArg0, pbArg1, pbArg2, pbArg3, pbArg4, pbArg5, pbArg6, pbArg7, pbArg8);
+			PBString retVal = PB__NVO.@logisticloadorderpic(pbd, pbcomp, pbu, pborderno, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;

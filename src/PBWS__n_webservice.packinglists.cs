@@ -205,8 +205,8 @@ namespace quanedex {
         ae_dateto = default(PBString);
         PBString ae_customer;
         ae_customer = default(PBString);
-        PBString ae_unitcode;
-        ae_unitcode = default(PBString);
+        PBString ae_dept_id;
+        ae_dept_id = default(PBString);
         PBString ae_dtype;
         ae_dtype = default(PBString);
         ae_d = (PBString)d;
@@ -215,10 +215,10 @@ namespace quanedex {
         ae_datefrom = (PBString)df;
         ae_dateto = (PBString)dt;
         ae_customer = (PBString)cus;
-        ae_unitcode = (PBString)dept;
+        ae_dept_id = (PBString)dept;
         ae_dtype = (PBString)dtype;
         Activate();
-        PBString ret__ = PB__NVO.json_getpacktotalpcs(ae_d, ae_comporg, ae_user_id, ae_datefrom, ae_dateto, ae_customer, ae_unitcode, ae_dtype);
+        PBString ret__ = PB__NVO.json_getpacktotalpcs(ae_d, ae_comporg, ae_user_id, ae_datefrom, ae_dateto, ae_customer, ae_dept_id, ae_dtype);
         Deactivate();
         string retvar = (string)ret__;
         return retvar;

@@ -14,21 +14,21 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(code));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(page));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(pagesize));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__code = default(PBString);
+                PB__code = ((PBString)(code));
+                PBString PB__page = default(PBString);
+                PB__page = ((PBString)(page));
+                PBString PB__pagesize = default(PBString);
+                PB__pagesize = ((PBString)(pagesize));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.loadtmsorderdetail(PB__1, PB__2, PB__3, PB__4, PB__5);
+                PBString PB__result;
+                PB__result = PB__NVO.loadtmsorderdetail(PB__d, PB__comp, PB__code, PB__page, PB__pagesize);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -43,25 +43,25 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(c));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(s));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(o));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(page));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(pagesize));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__c = default(PBString);
+                PB__c = ((PBString)(c));
+                PBString PB__s = default(PBString);
+                PB__s = ((PBString)(s));
+                PBString PB__o = default(PBString);
+                PB__o = ((PBString)(o));
+                PBString PB__page = default(PBString);
+                PB__page = ((PBString)(page));
+                PBString PB__pagesize = default(PBString);
+                PB__pagesize = ((PBString)(pagesize));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.selectgarmenteventbyorderno(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7);
+                PBString PB__result;
+                PB__result = PB__NVO.selectgarmenteventbyorderno(PB__d, PB__comp, PB__c, PB__s, PB__o, PB__page, PB__pagesize);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -76,25 +76,25 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(c));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(s));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(o));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(page));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(pagesize));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__c = default(PBString);
+                PB__c = ((PBString)(c));
+                PBString PB__s = default(PBString);
+                PB__s = ((PBString)(s));
+                PBString PB__o = default(PBString);
+                PB__o = ((PBString)(o));
+                PBString PB__page = default(PBString);
+                PB__page = ((PBString)(page));
+                PBString PB__pagesize = default(PBString);
+                PB__pagesize = ((PBString)(pagesize));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.selectsampleorderstatus(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7);
+                PBString PB__result;
+                PB__result = PB__NVO.selectsampleorderstatus(PB__d, PB__comp, PB__c, PB__s, PB__o, PB__page, PB__pagesize);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -109,25 +109,25 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(s));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(o));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(stepid));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(workerid));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__s = default(PBString);
+                PB__s = ((PBString)(s));
+                PBString PB__o = default(PBString);
+                PB__o = ((PBString)(o));
+                PBString PB__stepid = default(PBString);
+                PB__stepid = ((PBString)(stepid));
+                PBString PB__workerid = default(PBString);
+                PB__workerid = ((PBString)(workerid));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.inserttxjobworkstep(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.inserttxjobworkstep(PB__d, PB__comp, PB__u, PB__s, PB__o, PB__stepid, PB__workerid);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -142,25 +142,25 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(c));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(s));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(search));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(page));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(pagesize));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__c = default(PBString);
+                PB__c = ((PBString)(c));
+                PBString PB__s = default(PBString);
+                PB__s = ((PBString)(s));
+                PBString PB__search = default(PBString);
+                PB__search = ((PBString)(search));
+                PBString PB__page = default(PBString);
+                PB__page = ((PBString)(page));
+                PBString PB__pagesize = default(PBString);
+                PB__pagesize = ((PBString)(pagesize));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.selectsampleorderbyproduct(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7);
+                PBString PB__result;
+                PB__result = PB__NVO.selectsampleorderbyproduct(PB__d, PB__comp, PB__c, PB__s, PB__search, PB__page, PB__pagesize);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -175,21 +175,21 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(c));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(b));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(g));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__c = default(PBString);
+                PB__c = ((PBString)(c));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__b = default(PBString);
+                PB__b = ((PBString)(b));
+                PBString PB__g = default(PBString);
+                PB__g = ((PBString)(g));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.capturebarcode(PB__1, PB__2, PB__3, PB__4, PB__5);
+                PBString PB__result;
+                PB__result = PB__NVO.capturebarcode(PB__d, PB__c, PB__u, PB__b, PB__g);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -204,23 +204,23 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(c));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(b));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(g));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(q));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__c = default(PBString);
+                PB__c = ((PBString)(c));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__b = default(PBString);
+                PB__b = ((PBString)(b));
+                PBString PB__g = default(PBString);
+                PB__g = ((PBString)(g));
+                PBString PB__q = default(PBString);
+                PB__q = ((PBString)(q));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.updatebarcodeqty(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6);
+                PBString PB__result;
+                PB__result = PB__NVO.updatebarcodeqty(PB__d, PB__c, PB__u, PB__b, PB__g, PB__q);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -235,27 +235,27 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(district));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(totalqty));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(deliveryqty));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(writeoffqty));
-                PBString PB__8 = default(PBString);
-                PB__8 = ((PBString)(returnqty));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__district = default(PBString);
+                PB__district = ((PBString)(district));
+                PBString PB__totalqty = default(PBString);
+                PB__totalqty = ((PBString)(totalqty));
+                PBString PB__deliveryqty = default(PBString);
+                PB__deliveryqty = ((PBString)(deliveryqty));
+                PBString PB__writeoffqty = default(PBString);
+                PB__writeoffqty = ((PBString)(writeoffqty));
+                PBString PB__returnqty = default(PBString);
+                PB__returnqty = ((PBString)(returnqty));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.zenvedordayend(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7, PB__8);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.zenvedordayend(PB__d, PB__comp, PB__u, PB__district, PB__totalqty, PB__deliveryqty, PB__writeoffqty, PB__returnqty);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -270,27 +270,27 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(pcode));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(district));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(qty));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(district2));
-                PBString PB__8 = default(PBString);
-                PB__8 = ((PBString)(qty2));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__pcode = default(PBString);
+                PB__pcode = ((PBString)(pcode));
+                PBString PB__district = default(PBString);
+                PB__district = ((PBString)(district));
+                PBString PB__qty = default(PBString);
+                PB__qty = ((PBString)(qty));
+                PBString PB__district2 = default(PBString);
+                PB__district2 = ((PBString)(district2));
+                PBString PB__qty2 = default(PBString);
+                PB__qty2 = ((PBString)(qty2));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.zenvedortransfer(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7, PB__8);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.zenvedortransfer(PB__d, PB__comp, PB__u, PB__pcode, PB__district, PB__qty, PB__district2, PB__qty2);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -305,27 +305,27 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(pcode));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(district));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(qty));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(district2));
-                PBString PB__8 = default(PBString);
-                PB__8 = ((PBString)(qty2));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__pcode = default(PBString);
+                PB__pcode = ((PBString)(pcode));
+                PBString PB__district = default(PBString);
+                PB__district = ((PBString)(district));
+                PBString PB__qty = default(PBString);
+                PB__qty = ((PBString)(qty));
+                PBString PB__district2 = default(PBString);
+                PB__district2 = ((PBString)(district2));
+                PBString PB__qty2 = default(PBString);
+                PB__qty2 = ((PBString)(qty2));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.zenvedortransfer2(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7, PB__8);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.zenvedortransfer2(PB__d, PB__comp, PB__u, PB__pcode, PB__district, PB__qty, PB__district2, PB__qty2);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -340,17 +340,17 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBBlob PB__1 = default(PBBlob);
-                PB__1 = new PBBlob();
-                PB__1.Size = -1;
-                PB__1.Value = emp_id_pic;
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(emp));
+                PBBlob PB__emp_id_pic = default(PBBlob);
+                PB__emp_id_pic = new PBBlob();
+                PB__emp_id_pic.Size = -1;
+                PB__emp_id_pic.Value = emp_id_pic;
+                PBString PB__emp = default(PBString);
+                PB__emp = ((PBString)(emp));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.wf_blob2string(PB__1, PB__2);
+                PBString PB__result;
+                PB__result = PB__NVO.wf_blob2string(PB__emp_id_pic, PB__emp);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -365,21 +365,21 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(emp));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(picstr));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__emp = default(PBString);
+                PB__emp = ((PBString)(emp));
+                PBString PB__picstr = default(PBString);
+                PB__picstr = ((PBString)(picstr));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.zenvedortakepic(PB__1, PB__2, PB__3, PB__4, PB__5);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.zenvedortakepic(PB__d, PB__comp, PB__u, PB__emp, PB__picstr);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -394,13 +394,13 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(str1));
+                PBString PB__str1 = default(PBString);
+                PB__str1 = ((PBString)(str1));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.wf_encode_base64(PB__1);
+                PBString PB__result;
+                PB__result = PB__NVO.wf_encode_base64(PB__str1);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -415,13 +415,13 @@ namespace quanedex {
             byte[] result = default(byte[]);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(str1));
+                PBString PB__str1 = default(PBString);
+                PB__str1 = ((PBString)(str1));
                 this.Activate();
-                PBBlob PB__0;
-                PB__0 = PB__NVO.wf_decode_base64(PB__1);
+                PBBlob PB__result;
+                PB__result = PB__NVO.wf_decode_base64(PB__str1);
                 this.Deactivate();
-                result = PB__0.Value;
+                result = PB__result.Value;
                 return result;
             }
             catch (System.Exception e) {
@@ -436,13 +436,13 @@ namespace quanedex {
             byte[] result = default(byte[]);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(str));
+                PBString PB__str = default(PBString);
+                PB__str = ((PBString)(str));
                 this.Activate();
-                PBBlob PB__0;
-                PB__0 = PB__NVO.wf_base64_decode(PB__1);
+                PBBlob PB__result;
+                PB__result = PB__NVO.wf_base64_decode(PB__str);
                 this.Deactivate();
-                result = PB__0.Value;
+                result = PB__result.Value;
                 return result;
             }
             catch (System.Exception e) {
@@ -457,15 +457,15 @@ namespace quanedex {
             System.Nullable<short> result = default(System.Nullable<short>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(comp));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(fn));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__fn = default(PBString);
+                PB__fn = ((PBString)(fn));
                 this.Activate();
-                PBInt PB__0;
-                PB__0 = PB__NVO.wf_move_file(PB__1, PB__2);
+                PBInt PB__result;
+                PB__result = PB__NVO.wf_move_file(PB__comp, PB__fn);
                 this.Deactivate();
-                result = ((System.Nullable<short>)(PB__0));
+                result = ((System.Nullable<short>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -480,27 +480,27 @@ namespace quanedex {
             System.Nullable<bool> result = default(System.Nullable<bool>);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(mac));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(version));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(link));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(mobile));
-                PBString PB__8 = default(PBString);
-                PB__8 = ((PBString)(remark));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__mac = default(PBString);
+                PB__mac = ((PBString)(mac));
+                PBString PB__version = default(PBString);
+                PB__version = ((PBString)(version));
+                PBString PB__link = default(PBString);
+                PB__link = ((PBString)(link));
+                PBString PB__mobile = default(PBString);
+                PB__mobile = ((PBString)(mobile));
+                PBString PB__remark = default(PBString);
+                PB__remark = ((PBString)(remark));
                 this.Activate();
-                PBBoolean PB__0;
-                PB__0 = PB__NVO.insertapphistory(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7, PB__8);
+                PBBoolean PB__result;
+                PB__result = PB__NVO.insertapphistory(PB__d, PB__comp, PB__u, PB__mac, PB__version, PB__link, PB__mobile, PB__remark);
                 this.Deactivate();
-                result = ((System.Nullable<bool>)(PB__0));
+                result = ((System.Nullable<bool>)(PB__result));
                 return result;
             }
             catch (System.Exception e) {
@@ -515,25 +515,25 @@ namespace quanedex {
             string result = default(string);
             try {
                 this.Initialize();
-                PBString PB__1 = default(PBString);
-                PB__1 = ((PBString)(d));
-                PBString PB__2 = default(PBString);
-                PB__2 = ((PBString)(comp));
-                PBString PB__3 = default(PBString);
-                PB__3 = ((PBString)(u));
-                PBString PB__4 = default(PBString);
-                PB__4 = ((PBString)(dept));
-                PBString PB__5 = default(PBString);
-                PB__5 = ((PBString)(page));
-                PBString PB__6 = default(PBString);
-                PB__6 = ((PBString)(pagesize));
-                PBString PB__7 = default(PBString);
-                PB__7 = ((PBString)(search));
+                PBString PB__d = default(PBString);
+                PB__d = ((PBString)(d));
+                PBString PB__comp = default(PBString);
+                PB__comp = ((PBString)(comp));
+                PBString PB__u = default(PBString);
+                PB__u = ((PBString)(u));
+                PBString PB__dept = default(PBString);
+                PB__dept = ((PBString)(dept));
+                PBString PB__page = default(PBString);
+                PB__page = ((PBString)(page));
+                PBString PB__pagesize = default(PBString);
+                PB__pagesize = ((PBString)(pagesize));
+                PBString PB__search = default(PBString);
+                PB__search = ((PBString)(search));
                 this.Activate();
-                PBString PB__0;
-                PB__0 = PB__NVO.zenvedororder(PB__1, PB__2, PB__3, PB__4, PB__5, PB__6, PB__7);
+                PBString PB__result;
+                PB__result = PB__NVO.zenvedororder(PB__d, PB__comp, PB__u, PB__dept, PB__page, PB__pagesize, PB__search);
                 this.Deactivate();
-                result = ((string)(PB__0));
+                result = ((string)(PB__result));
                 return result;
             }
             catch (System.Exception e) {

@@ -21,14 +21,14 @@ namespace quanedex
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
 				PBString pbsono = new PBString();
 				PBString pbqty= new PBString();
 				PBString pbproductcode= new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
 				pbsono = sono;
@@ -36,7 +36,7 @@ namespace quanedex
 				pbproductcode = productcode;
 				
 				base.Activate();
-				PBString pbReturnValue = PB__NVO.turboiceinsertinvoice(pbdomainid,
+				PBString pbReturnValue = PB__NVO.turboiceinsertinvoice(pbdatabase,
 				pbcompany,
 				pbuserloginid,
 			
@@ -65,14 +65,14 @@ namespace quanedex
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
 				PBString pbinvno = new PBString();
 				PBString pbstatus= new PBString();
 				PBString pbproductcode= new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
 				pbinvno = invno;
@@ -80,7 +80,7 @@ namespace quanedex
 				pbproductcode = productcode;
 				
 				base.Activate();
-				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatus(pbdomainid,
+				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatus(pbdatabase,
 				pbcompany,
 				pbuserloginid,
 			
@@ -109,21 +109,21 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
 				PBString pbinvno = new PBString();
 				PBString pbstatus= new PBString();
 				PBString pbproductcode= new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
 				pbinvno = invno;
 				pbstatus = status;
 					pbproductcode = productcode;
 				base.Activate();
-				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatuscheque(pbdomainid,
+				PBBoolean pbReturnValue = PB__NVO.turboicemarkstatuscheque(pbdatabase,
 				pbcompany,
 				pbuserloginid,
 			
@@ -151,20 +151,20 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
 				PBString pbsono = new PBString();
 				PBString pbver = new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
 				pbsono = sono;
 				pbver = ver;
 				
 				base.Activate();
-				PBBoolean pbReturnValue = PB__NVO.turboicecheckmodifyversion(pbdomainid,
+				PBBoolean pbReturnValue = PB__NVO.turboicecheckmodifyversion(pbdatabase,
 				pbcompany,
 				pbuserloginid,
 			
@@ -194,27 +194,27 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
-				PBString pbcodeuserlogin = new PBString();
+				PBString pbcustomer = new PBString();
 				PBString pbsearch = new PBString();
 				PBString pbpage = new PBString();
 				PBString pbpagesize= new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
-				pbcodeuserlogin = c;
+				pbcustomer = c;
 				pbsearch = search;
 				pbpage = page;
 				pbpagesize= pagesize;
 			
 				base.Activate();
-				PBString pbReturnValue = PB__NVO.loadcallcardheader(pbdomainid,
+				PBString pbReturnValue = PB__NVO.loadcallcardheader(pbdatabase,
 				pbcompany,
 				pbuserloginid,
-				pbcodeuserlogin,pbsearch,pbpage,pbpagesize);
+				pbcustomer,pbsearch,pbpage,pbpagesize);
 				base.Deactivate();
 				PBString pbRetVal = pbReturnValue;
 				String __pbReturnValue = (String) pbRetVal;
@@ -238,24 +238,24 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
-				PBString pbcodeuserlogin = new PBString();
+				PBString pbcustomer = new PBString();
 				PBString pbdescription = new PBString();
 				PBString pbremark = new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
-				pbcodeuserlogin = c;
+				pbcustomer = c;
 				 pbdescription=description;
 		pbremark=remark;
 				base.Activate();
-				PBBoolean pbReturnValue = PB__NVO.insertcallcard(pbdomainid,
+				PBBoolean pbReturnValue = PB__NVO.insertcallcard(pbdatabase,
 				pbcompany,
 				pbuserloginid,
-				pbcodeuserlogin,pbdescription,pbremark);
+				pbcustomer,pbdescription,pbremark);
 				
 				base.Deactivate();
 				PBBoolean pbRetVal = pbReturnValue;
@@ -284,10 +284,10 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			try
 			{
 				base.Initialize();
-				PBString pbdomainid = new PBString();
+				PBString pbdatabase = new PBString();
 				PBString pbcompany = new PBString();
 				PBString pbuserloginid = new PBString();
-				PBString pbcodeuserlogin = new PBString();
+				PBString pbcustomer = new PBString();
 				PBString pbproductbrand = new PBString();
 				PBString pbtype03 = new PBString();
 				PBString pbtype02 = new PBString();
@@ -295,10 +295,10 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 				PBString pbpagesize = new PBString();
 				PBString pblang = new PBString();
 				
-				pbdomainid = d;
+				pbdatabase = d;
 				pbcompany = comp;
 				pbuserloginid = u;
-				pbcodeuserlogin = cus;
+				pbcustomer = cus;
 				pbproductbrand = pbrand;
 				pbtype03 = type03;
 				pbtype02 = type02;
@@ -306,10 +306,10 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 				pbpagesize = pagesize;
 				pblang = lang;
 				base.Activate();
-				PBString pbReturnValue = PB__NVO.selecttypeproductbypage(pbdomainid,
+				PBString pbReturnValue = PB__NVO.selecttypeproductbypage(pbdatabase,
 				pbcompany,
 				pbuserloginid,
-				pbcodeuserlogin,pbproductbrand,pbtype03,pbtype02,pbpage,pbpagesize,pblang);
+				pbcustomer,pbproductbrand,pbtype03,pbtype02,pbpage,pbpagesize,pblang);
 				base.Deactivate();
 				PBString pbRetVal = pbReturnValue;
 				String __pbReturnValue = (String) pbRetVal;
