@@ -5,7 +5,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Web.WebServices;
-using quanedex;
 
 namespace quanedex
 {

@@ -49,7 +49,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedelivery(pbd, pbc, pbu, pbb, pbg, pbf);
+			PBString retVal = PB__NVO.emscapturedelivery(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -91,7 +91,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturecollectin(pbd, pbc, pbu, pbb, pbg, pbf);
+			PBString retVal = PB__NVO.emscapturecollectin(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -133,7 +133,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbf = (PBString)f;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedeliveryout(pbd, pbc, pbu, pbb, pbg, pbf);
+			PBString retVal = PB__NVO.emscapturedeliveryout(pbd, pbc, pbu, pbb, pbg, pbf);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -178,7 +178,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pberrorcode = (PBString)errorcode;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@emscapturedeliveryerror(pbd, pbc, pbu, pbb, pbg, pbf, pberrorcode);
+			PBString retVal = PB__NVO.emscapturedeliveryerror(pbd, pbc, pbu, pbb, pbg, pbf, pberrorcode);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -208,7 +208,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbcomp = (PBString)comp;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@selecterrorcode(pbd, pbcomp);
+			PBString retVal = PB__NVO.selecterrorcode(pbd, pbcomp);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -241,7 +241,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pberrorcode = (PBString)errorcode;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@selecterrorname(pbd, pbcomp, pberrorcode);
+			PBString retVal = PB__NVO.selecterrorname(pbd, pbcomp, pberrorcode);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -271,7 +271,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbnum = (PBString)num;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@getrelativedate(pbdd, pbnum);
+			PBString retVal = PB__NVO.getrelativedate(pbdd, pbnum);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -319,7 +319,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
+			PBString retVal = PB__NVO.logisticorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -363,7 +363,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbdriver = (PBString)driver;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticsnatchorder(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbdriver);
+			PBBoolean retVal = PB__NVO.logisticsnatchorder(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbdriver);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -398,7 +398,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbp = (PBString)p;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticselectglobalenvir(pbd, pbcomp, pbu, pbp);
+			PBString retVal = PB__NVO.logisticselectglobalenvir(pbd, pbcomp, pbu, pbp);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -448,7 +448,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbother = (PBString)other;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticuploadfee(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbparking, pbtunnel, pbother);
+			PBBoolean retVal = PB__NVO.logisticuploadfee(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbparking, pbtunnel, pbother);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -498,7 +498,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbqty2 = (PBString)qty2;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logisticmarkstatus(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbaction, pbqty1, pbqty2);
+			PBBoolean retVal = PB__NVO.logisticmarkstatus(pbd, pbcomp, pbu, pbsono, pbs, pbremark, pbaction, pbqty1, pbqty2);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -545,7 +545,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticordersummary(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
+			PBString retVal = PB__NVO.logisticordersummary(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -595,7 +595,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticsingleorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsono, pbsearch);
+			PBString retVal = PB__NVO.logisticsingleorder(pbd, pbcomp, pbu, pbdept, pbpage, pbpagesize, pbs, pbsono, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;
@@ -636,7 +636,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pborderno = (PBString)orderno;
 
 			base.Activate();
-			PBBoolean retVal = PB__NVO.@logistictakepic(pbd, pbcomp, pbu, pbemp, pbpicstr, pborderno);
+			PBBoolean retVal = PB__NVO.logistictakepic(pbd, pbcomp, pbu, pbemp, pbpicstr, pborderno);
 			base.Deactivate();
 
 			Nullable< bool > ret = (Nullable< bool >)retVal;
@@ -686,7 +686,7 @@ public partial class PBWS__n_webservice: PBWebService
 			pbsearch = (PBString)search;
 
 			base.Activate();
-			PBString retVal = PB__NVO.@logisticloadorderpic(pbd, pbcomp, pbu, pborderno, pbdept, pbpage, pbpagesize, pbs, pbsearch);
+			PBString retVal = PB__NVO.logisticloadorderpic(pbd, pbcomp, pbu, pborderno, pbdept, pbpage, pbpagesize, pbs, pbsearch);
 			base.Deactivate();
 
 			String ret = (String)retVal;

@@ -27,13 +27,13 @@ namespace quanedex
 			
 				// The argument conversions sit inside the try block, so a failing conversion also
 				// goes through HandleException.
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__sales = (PBString) ((PBString)sales);
+				PBString arg__sales = (PBString)sales;
 
-				PBString arg__orderno = (PBString) ((PBString)orderno);
+				PBString arg__orderno = (PBString)orderno;
 			
 				this.Activate();
 		
@@ -67,13 +67,13 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__p = (PBString) ((PBString)p);
+				PBString arg__p = (PBString)p;
 			
 				this.Activate();
 		
@@ -99,11 +99,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__as_grnid = (PBString) ((PBString)as_grnid);
+				PBString arg__as_grnid = (PBString)as_grnid;
 			
 				this.Activate();
 		
@@ -127,15 +127,15 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__b = (PBString) ((PBString)b);
+				PBString arg__b = (PBString)b;
 
-				PBString arg__g = (PBString) ((PBString)g);
+				PBString arg__g = (PBString)g;
 			
 				this.Activate();
 		
@@ -164,17 +164,17 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__b = (PBString) ((PBString)b);
+				PBString arg__b = (PBString)b;
 
-				PBString arg__g = (PBString) ((PBString)g);
+				PBString arg__g = (PBString)g;
 
-				PBString arg__f = (PBString) ((PBString)f);
+				PBString arg__f = (PBString)f;
 			
 				this.Activate();
 		
@@ -200,11 +200,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__as_grnid = (PBString) ((PBString)as_grnid);
+				PBString arg__as_grnid = (PBString)as_grnid;
 			
 				this.Activate();
 		
@@ -226,11 +226,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__as_grnid = (PBString) ((PBString)as_grnid);
+				PBString arg__as_grnid = (PBString)as_grnid;
 			
 				this.Activate();
 		
@@ -253,9 +253,9 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 			
 				this.Activate();
 		
@@ -282,9 +282,9 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 			
 				this.Activate();
 		
@@ -311,9 +311,9 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 			
 				this.Activate();
 		
@@ -340,11 +340,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 			
 				this.Activate();
 		
@@ -371,15 +371,15 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__code = (PBString) ((PBString)code);
+				PBString arg__code = (PBString)code;
 
-				PBString arg__page = (PBString) ((PBString)page);
+				PBString arg__page = (PBString)page;
 
-				PBString arg__pagesize = (PBString) ((PBString)pagesize);
+				PBString arg__pagesize = (PBString)pagesize;
 			
 				this.Activate();
 		
@@ -406,17 +406,17 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__b = (PBString) ((PBString)b);
+				PBString arg__b = (PBString)b;
 
-				PBString arg__g = (PBString) ((PBString)g);
+				PBString arg__g = (PBString)g;
 
-				PBString arg__f = (PBString) ((PBString)f);
+				PBString arg__f = (PBString)f;
 			
 				this.Activate();
 		
@@ -443,15 +443,15 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__b = (PBString) ((PBString)b);
+				PBString arg__b = (PBString)b;
 
-				PBString arg__g = (PBString) ((PBString)g);
+				PBString arg__g = (PBString)g;
 			
 				this.Activate();
 		
@@ -478,17 +478,17 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__sales = (PBString) ((PBString)sales);
+				PBString arg__sales = (PBString)sales;
 
-				PBString arg__search = (PBString) ((PBString)search);
+				PBString arg__search = (PBString)search;
 
-				PBString arg__page = (PBString) ((PBString)page);
+				PBString arg__page = (PBString)page;
 
-				PBString arg__pagesize = (PBString) ((PBString)pagesize);
+				PBString arg__pagesize = (PBString)pagesize;
 			
 				this.Activate();
 		
@@ -515,13 +515,13 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__u = (PBString) ((PBString)u);
+				PBString arg__u = (PBString)u;
 
-				PBString arg__p = (PBString) ((PBString)p);
+				PBString arg__p = (PBString)p;
 			
 				this.Activate();
 		
@@ -548,15 +548,15 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__c = (PBString) ((PBString)c);
+				PBString arg__c = (PBString)c;
 
-				PBString arg__as_key = (PBString) ((PBString)as_key);
+				PBString arg__as_key = (PBString)as_key;
 
 				// The cast goes from Nullable<DateTime> to PBDateTime, so a null d_dt reaches
 				// PB__NVO.getautono as a null date rather than raising an exception here.
-				PBDateTime arg__d_dt = (PBDateTime) ((PBDateTime)d_dt);
+				PBDateTime arg__d_dt = (PBDateTime)d_dt;
 			
 				this.Activate();
 		
@@ -758,11 +758,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__server = (PBString) ((PBString)server);
+				PBString arg__server = (PBString)server;
 
-				PBString arg__imei = (PBString) ((PBString)imei);
+				PBString arg__imei = (PBString)imei;
 			
 				this.Activate();
 		
@@ -789,13 +789,13 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__d = (PBString) ((PBString)d);
+				PBString arg__d = (PBString)d;
 
-				PBString arg__comp = (PBString) ((PBString)comp);
+				PBString arg__comp = (PBString)comp;
 
-				PBString arg__sales = (PBString) ((PBString)sales);
+				PBString arg__sales = (PBString)sales;
 
-				PBString arg__orderno = (PBString) ((PBString)orderno);
+				PBString arg__orderno = (PBString)orderno;
 			
 				this.Activate();
 		
@@ -822,11 +822,11 @@ namespace quanedex
 			{
 				this.Initialize();
 			
-				PBString arg__mystring = (PBString) ((PBString)mystring);
+				PBString arg__mystring = (PBString)mystring;
 
-				PBString arg__old_str = (PBString) ((PBString)old_str);
+				PBString arg__old_str = (PBString)old_str;
 
-				PBString arg__new_str = (PBString) ((PBString)new_str);
+				PBString arg__new_str = (PBString)new_str;
 			
 				this.Activate();
 		
