@@ -42,8 +42,7 @@ namespace quanedex
 			
 				pbsono,pbqty,pbproductcode);
 				base.Deactivate();
-				PBString pbRetVal = pbReturnValue;
-				String __pbReturnValue = (String) pbRetVal;
+				String __pbReturnValue = (String) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -86,8 +85,7 @@ namespace quanedex
 			
 				pbinvno,pbstatus,pbproductcode);
 				base.Deactivate();
-				PBBoolean pbRetVal = pbReturnValue;
-				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -129,8 +127,7 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			
 				pbinvno,pbstatus,pbproductcode);
 				base.Deactivate();
-				PBBoolean pbRetVal = pbReturnValue;
-				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -170,8 +167,7 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 			
 				pbsono,pbver);
 				base.Deactivate();
-				PBBoolean pbRetVal = pbReturnValue;
-				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -216,8 +212,7 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 				pbuserloginid,
 				pbcustomer,pbsearch,pbpage,pbpagesize);
 				base.Deactivate();
-				PBString pbRetVal = pbReturnValue;
-				String __pbReturnValue = (String) pbRetVal;
+				String __pbReturnValue = (String) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -258,8 +253,7 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 				pbcustomer,pbdescription,pbremark);
 				
 				base.Deactivate();
-				PBBoolean pbRetVal = pbReturnValue;
-				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbRetVal;
+				Nullable<bool> __pbReturnValue = (Nullable<bool>) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
@@ -311,8 +305,7 @@ public Nullable<bool> turboicemarkstatuscheque([XmlElement(IsNullable=true)]Stri
 				pbuserloginid,
 				pbcustomer,pbproductbrand,pbtype03,pbtype02,pbpage,pbpagesize,pblang);
 				base.Deactivate();
-				PBString pbRetVal = pbReturnValue;
-				String __pbReturnValue = (String) pbRetVal;
+				String __pbReturnValue = (String) pbReturnValue;
 				return __pbReturnValue;
 			}
 			catch (Exception e)
