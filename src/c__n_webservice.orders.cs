@@ -95,12 +95,12 @@ namespace quanedex
 			List<Dictionary<string, object>> lds_lines = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(as_str);
 			string ls_orderno = string.IsNullOrEmpty(as_orderno) ? (string)this.getautono(as_d, as_comp, "SO", DateTime.Now) : as_orderno;
 			string ls_delivery = DateTime.TryParse(as_deliverydate, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime ldt_delivery) ? ldt_delivery.ToString("yyyy-MM-dd") : null;
-			DateTime ldt_now = DateTime.Now;
+			string ls_now = of_now();
 			using (SqliteConnection lconn_db = of_connect(as_d))
 			using (SqliteTransaction ltr = lconn_db.BeginTransaction())
 			{
 				of_command(lconn_db, "INSERT INTO orderhd (comp, orderno, cuscode, sales, orderdate, deliverydate, delivery, amount, discount, remark, cc, createby, createdate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-					new object[] { as_comp, ls_orderno, as_code, as_u, ldt_now.ToString("yyyy-MM-dd"), ls_delivery, as_delivery, of_dec(as_amount), of_dec(as_discount), as_remark, as_cc, as_createby, ldt_now.ToString("yyyy-MM-dd HH:mm:ss") }).ExecuteNonQuery();
+					new object[] { as_comp, ls_orderno, as_code, as_u, ls_now.Substring(0, 10), ls_delivery, as_delivery, of_dec(as_amount), of_dec(as_discount), as_remark, as_cc, as_createby, ls_now }).ExecuteNonQuery();
 				for (int ll_line = 0; ll_line < lds_lines.Count; ll_line++)
 				{
 					Dictionary<string, object> lds_line = lds_lines[ll_line];
